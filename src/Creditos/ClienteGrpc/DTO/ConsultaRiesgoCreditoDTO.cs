@@ -1,3 +1,5 @@
+using Valvidor.Creditos.ClienteGrpc.Enums;
+
 namespace Valvidor.Creditos.ClienteGrpc.DTO;
 
 /// <summary>

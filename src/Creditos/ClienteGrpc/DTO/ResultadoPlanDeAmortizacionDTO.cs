@@ -22,7 +22,7 @@ public class PlanDeAmortizacionValorDTO
     public required decimal Monto { get; set; }
 }
 
-public class PlanDeAmortizacionOriginalDTO
+public class SimularPlanDeAmortizacionDTO
 {
     public required string NumeroCuota { get; set; }
     /// <summary>

@@ -5,6 +5,12 @@ namespace Valvidor.Creditos.ClienteGrpc.DTO;
 /// </summary>
 public class SaldoCreditoCalculadoDTO
 {
+    public decimal SaldoTotal { get; set; }
+    public decimal SaldoCapital { get; set; }
+    public decimal SaldoIntereses { get; set; }
+    public int DiasMora { get; set; }
+    public DateTime FechaVista { get; set; }
+
     /// <summary>
     /// Capital con cantidades esperadas, monto y pago
     /// </summary>

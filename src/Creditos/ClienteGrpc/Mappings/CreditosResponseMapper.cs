@@ -1,4 +1,5 @@
 using Valvidor.Creditos.ClienteGrpc.DTO;
+using Valvidor.Creditos.ClienteGrpc.Enums;
 using Valvidor.Credito;
 
 namespace Valvidor.Creditos.ClienteGrpc.Mappings
@@ -43,8 +44,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
         }
 
         /// <summary>
-        /// This maps one loan with every nested part. The dates are set after the initializer and
-        /// normalized to UTC.
+        /// This maps one loan with every nested part. The dates are normalized to UTC.
         /// </summary>
         public static CreditoDetalladoDTO Map<T>(CreditoDetalladoResponse response)
         {
@@ -69,56 +69,55 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
                 ContratoCreditoTransaccionId = response.ContratoCreditoTransaccionId,
                 ContratoCreditoId = response.ContratoCreditoId,
                 MensajeError = response.MensajeError,
+                // These dates go through DateTimeOffset and UtcDateTime, so the result always has Kind
+                // Utc. For example, a time of 10:00-05:00 becomes 15:00 UTC. Text with no offset is
+                // read as local time on this machine first. The DateTime.Parse calls elsewhere in this
+                // class return local or unspecified Kind instead, so the same field can differ in Kind
+                // between the detailed and basic DTOs.
+                FechaCreacion = DateTimeOffset.Parse(response.FechaCreacion).ToUniversalTime().UtcDateTime,
+                FechaActivacion = DateTimeOffset.Parse(response.FechaActivacion).ToUniversalTime().UtcDateTime,
+                FechaActualizacion = DateTimeOffset.Parse(response.FechaActualizacion).ToUniversalTime().UtcDateTime,
+                FechaSiguienteVencimiento = DateTimeOffset.Parse(response.FechaSiguienteVencimiento).ToUniversalTime().UtcDateTime,
+                FechaUltimoPago = DateTimeOffset.Parse(response.FechaUltimoPago).ToUniversalTime().UtcDateTime,
+                FechaUltimaTransaccion = DateTimeOffset.Parse(response.FechaUltimaTransaccion).ToUniversalTime().UtcDateTime,
+                FechaUltimaSolicitudAnulacion = DateTimeOffset.Parse(response.FechaUltimaSolicitudAnulacion).ToUniversalTime().UtcDateTime,
+                Cliente = Map<CreditoPersonaDTO>(response.Cliente),
+                Vendedor = Map<CreditoVendedorDTO>(response.Vendedor),
+                SaldoIntereses = (decimal)response.SaldoIntereses,
+                // An unset sub-message reads as null in Google.Protobuf, so SaldoCalculado may be
+                // absent and is left null here. Cliente, Vendedor and Anulacion get no such check:
+                // their mappers read members directly, so those sub-messages must be present or a
+                // NullReferenceException is thrown.
+                SaldoCalculado =
+                    response.SaldoCalculado != null
+                        ? Map<SaldoCreditoCalculadoDTO>(response.SaldoCalculado)
+                        : null,
+                DiasMora = response.DiasMora,
+                PagoAlDia = (decimal)response.PagoAlDia,
+                PagoTotal = (decimal)response.PagoTotal,
+                PuedePagarCuota = response.PuedePagarCuota,
+                InteresesPagado = (decimal)response.InteresesPagado,
+                CapitalPagado = (decimal)response.CapitalPagado,
+                ValorReferenciaDescuento = (decimal)response.ValorReferenciaDescuento,
+                PorcentajeMenorAOfrecer = (decimal)response.PorcentajeMenorAOfrecer,
+                PorcentajeMayorAOfrecer = (decimal)response.PorcentajeMayorAOfrecer,
+                TasaDeInteresPeriodo = (decimal)response.TasaDeInteresPeriodo,
+                ValorSiguienteCuota = (decimal)response.ValorSiguienteCuota,
+                TipoCredito = response.TipoCredito,
+                TipoCreditoConfiguracion = response.TipoCreditoConfiguracion,
+                Anulacion = Map<AnulacionCreditoDTO>(response.Anulacion),
+                CodigoAutorizacion = response.CodigoAutorizacion,
+                CreditoParaPreCastigar = response.CreditoParaPreCastigar,
+                CreditoParaCastigar = response.CreditoParaCastigar,
+                SaldoMora = (decimal)response.SaldoMora,
+                SaldoTotalIntereses = (decimal)response.SaldoTotalIntereses,
+                // DetallePromocion is optional in the same way as SaldoCalculado, and the DTO gets
+                // null when it is unset.
+                DetallePromocion = response.DetallePromocion == null ? null : Map<DetallePromocionEnCreditoDTO>(response.DetallePromocion),
+                CargosPagado = (decimal)response.CargosPagado,
+                MoraPagado = (decimal)response.MoraPagado,
+                SaldoCargos = (decimal)response.SaldoCargos,
             };
-
-            // These dates go through DateTimeOffset and UtcDateTime, so the result always has Kind
-            // Utc. For example, a time of 10:00-05:00 becomes 15:00 UTC. Text with no offset is
-            // read as local time on this machine first. The DateTime.Parse calls elsewhere in this
-            // class return local or unspecified Kind instead, so the same field can differ in Kind
-            // between the detailed and basic DTOs.
-            credito.FechaCreacion = DateTimeOffset.Parse(response.FechaCreacion).ToUniversalTime().UtcDateTime;
-            credito.FechaActivacion = DateTimeOffset.Parse(response.FechaActivacion).ToUniversalTime().UtcDateTime;
-            credito.FechaActualizacion = DateTimeOffset.Parse(response.FechaActualizacion).ToUniversalTime().UtcDateTime;
-            credito.FechaSiguienteVencimiento = DateTimeOffset.Parse(response.FechaSiguienteVencimiento).ToUniversalTime().UtcDateTime;
-            credito.FechaUltimoPago = DateTimeOffset.Parse(response.FechaUltimoPago).ToUniversalTime().UtcDateTime;
-            credito.FechaUltimaTransaccion = DateTimeOffset.Parse(response.FechaUltimaTransaccion).ToUniversalTime().UtcDateTime;
-            credito.FechaUltimaSolicitudAnulacion = DateTimeOffset.Parse(response.FechaUltimaSolicitudAnulacion).ToUniversalTime().UtcDateTime;
-            credito.Cliente = Map<CreditoPersonaDTO>(response.Cliente);
-            credito.Vendedor = Map<CreditoVendedorDTO>(response.Vendedor);
-            credito.SaldoIntereses = (decimal)response.SaldoIntereses;
-            // An unset sub-message reads as null in Google.Protobuf, so SaldoCalculado may be
-            // absent and is left null here. Cliente, Vendedor and Anulacion get no such check:
-            // their mappers read members directly, so those sub-messages must be present or a
-            // NullReferenceException is thrown.
-            credito.SaldoCalculado =
-                response.SaldoCalculado != null
-                    ? Map<SaldoCreditoCalculadoDTO>(response.SaldoCalculado)
-                    : null;
-            credito.DiasMora = response.DiasMora;
-            credito.PagoAlDia = (decimal)response.PagoAlDia;
-            credito.PagoTotal = (decimal)response.PagoTotal;
-            credito.PuedePagarCuota = response.PuedePagarCuota;
-            credito.InteresesPagado = (decimal)response.InteresesPagado;
-            credito.CapitalPagado = (decimal)response.CapitalPagado;
-            credito.ValorReferenciaDescuento = (decimal)response.ValorReferenciaDescuento;
-            credito.PorcentajeMenorAOfrecer = (decimal)response.PorcentajeMenorAOfrecer;
-            credito.PorcentajeMayorAOfrecer = (decimal)response.PorcentajeMayorAOfrecer;
-            credito.TasaDeInteresPeriodo = (decimal)response.TasaDeInteresPeriodo;
-            credito.ValorSiguienteCuota = (decimal)response.ValorSiguienteCuota;
-            credito.TipoCredito = response.TipoCredito;
-            credito.TipoCreditoConfiguracion = response.TipoCreditoConfiguracion;
-            credito.Anulacion = Map<AnulacionCreditoDTO>(response.Anulacion);
-            credito.CodigoAutorizacion = response.CodigoAutorizacion;
-            credito.CreditoParaPreCastigar = response.CreditoParaPreCastigar;
-            credito.CreditoParaCastigar = response.CreditoParaCastigar;
-            credito.SaldoMora = (decimal)response.SaldoMora;
-            credito.SaldoTotalIntereses = (decimal)response.SaldoTotalIntereses;
-            // DetallePromocion is optional in the same way as SaldoCalculado, and the DTO gets
-            // null when it is unset.
-            credito.DetallePromocion = response.DetallePromocion == null ? null : Map<DetallePromocionEnCreditoDTO>(response.DetallePromocion);
-            credito.CargosPagado = (decimal)response.CargosPagado;
-            credito.MoraPagado = (decimal)response.MoraPagado;
-            credito.SaldoCargos = (decimal)response.SaldoCargos;
 
             return credito;
         }

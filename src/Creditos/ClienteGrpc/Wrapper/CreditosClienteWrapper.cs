@@ -2,6 +2,7 @@ using Google.Protobuf;
 using Valvidor.Credito;
 using Valvidor.Creditos.ClienteGrpc.Commands;
 using Valvidor.Creditos.ClienteGrpc.DTO;
+using Valvidor.Creditos.ClienteGrpc.Enums;
 using Valvidor.Creditos.ClienteGrpc.Mappings;
 
 namespace Valvidor.Creditos.ClienteGrpc.wrapper;

@@ -25,7 +25,7 @@ public interface ICreditosClienteWrapper
     /// The decimal in the returned tuple comes alongside the success flag. The transaction id and
     /// motive default to empty strings when omitted.
     /// </summary>
-    Task<(bool, decimal)> CancelarCreditoEnCursoConCodigoAutorizacion(Guid comercioId, string codigoAutorizacion, string transaccionIdExterno = "", string motivo = "");
+    Task<(bool Procesado, decimal Capital)> CancelarCreditoEnCursoConCodigoAutorizacion(Guid comercioId, string codigoAutorizacion, string transaccionIdExterno = "", string motivo = "");
     /// <summary>
     /// Methods returning ValueTask must be awaited only once and not awaited concurrently. Call
     /// AsTask() if the result has to be stored or consumed more than once.

@@ -1,0 +1,86 @@
+// Stand-in del back end de creditos: los datos en memoria que comparten los servicios stand-in.
+using Grpc.Core;
+using Valvidor.Credito;
+
+namespace Valvidor.Creditos.Stubs;
+
+/// <summary>
+/// Un credito guardado y lo que el stand-in sabe de el fuera del mensaje del credito.
+/// </summary>
+public class CreditoGuardado
+{
+    public required CreditoBasicoResponse Credito { get; init; }
+    public string TransaccionIdExterno { get; set; } = "";
+    public string SucursalIdExterno { get; set; } = "";
+    public string ImagenFirma { get; set; } = "";
+    public bool PagareEnviado { get; set; }
+    public List<TransaccionPago> Transacciones { get; } = new();
+    public ObtenerPromocionCreditoResponse? Promocion { get; set; }
+}
+
+public class Almacen
+{
+    /// <summary>Fecha que el stand-in envia por una fecha que aun no ocurrio.</summary>
+    public static readonly string Nunca = DateTime.MinValue.ToString("o");
+
+    public object Bloqueo { get; } = new();
+    public List<CreditoGuardado> Creditos { get; } = new();
+    /// <summary>Pin (token) id emitido por EnviarOTP, con el cliente al que se emitio.</summary>
+    public Dictionary<string, string> Pines { get; } = new();
+
+    /// <summary>Tabla de tasas por clasificacion de persona que sirve ObtenerTasaConfiguracion.</summary>
+    public List<TasaConfiguracionResponse> Tasas { get; } = new()
+    {
+        new() { ClasificacionPersona = "A", Tasa = 2.5, Cupo = 5000 },
+        new() { ClasificacionPersona = "B", Tasa = 3.5, Cupo = 2500 },
+        new() { ClasificacionPersona = "C", Tasa = 4.5, Cupo = 1000 },
+    };
+
+    public static string Fecha(DateTime fecha) => fecha.ToString("o");
+
+    public static RpcException NoEncontrado(string que) => new(new Status(StatusCode.NotFound, $"{que} no existe"));
+
+    /// <summary>El credito por su id o por su id externo.</summary>
+    public CreditoGuardado Buscar(string id) =>
+        Creditos.FirstOrDefault(c => c.Credito.Id == id || c.Credito.CreditoId == id) ?? throw NoEncontrado($"El credito {id}");
+
+    public double TasaDe(string clasificacion) =>
+        Tasas.FirstOrDefault(t => t.ClasificacionPersona == clasificacion)?.Tasa
+        ?? throw NoEncontrado($"La clasificacion {clasificacion}");
+
+    /// <summary>
+    /// Plan frances: cuota fija con tasa en porcentaje por periodo; los vencimientos cada frecuencia dias.
+    /// </summary>
+    public static List<PlanDeAmortizacionResponse> Plan(double valor, int plazos, double tasa, int frecuenciaDias, DateTime fecha)
+    {
+        var i = tasa / 100;
+        var cuota = Math.Round(i == 0 ? valor / plazos : valor * i / (1 - Math.Pow(1 + i, -plazos)), 2);
+        var saldo = valor;
+        var plan = new List<PlanDeAmortizacionResponse>();
+        for (var n = 1; n <= plazos; n++)
+        {
+            var interes = Math.Round(saldo * i, 2);
+            var capital = n == plazos ? Math.Round(saldo, 2) : Math.Round(cuota - interes, 2);
+            saldo -= capital;
+            plan.Add(new PlanDeAmortizacionResponse
+            {
+                NumeroCuota = n.ToString(),
+                FechaVencimiento = Fecha(fecha.AddDays(frecuenciaDias * n)),
+                Capital = capital,
+                Interes = interes,
+                ValorCuota = Math.Round(capital + interes, 2),
+            });
+        }
+        return plan;
+    }
+
+    /// <summary>
+    /// Los plazos posibles para un valor: hasta el mayor cuya cuota sin intereses no baje del valor
+    /// minimo; devuelve los cantidad mayores, de menor a mayor.
+    /// </summary>
+    public static List<int> Plazos(double valorMinimo, double valorCredito, int cantidad)
+    {
+        var maximo = Math.Max(1, valorMinimo > 0 ? (int)Math.Floor(valorCredito / valorMinimo) : 1);
+        return Enumerable.Range(1, maximo).Reverse().Take(cantidad).Reverse().ToList();
+    }
+}

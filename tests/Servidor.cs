@@ -1,0 +1,78 @@
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Builder;
+using Valvidor.Credito;
+using Valvidor.Creditos.ClienteGrpc.Commands;
+using Valvidor.Creditos.ClienteGrpc.Enums;
+using Valvidor.Creditos.ClienteGrpc.Factory;
+using Valvidor.Creditos.ClienteGrpc.wrapper;
+using Valvidor.Creditos.Stubs;
+
+namespace Valvidor.Creditos.ClienteGrpc.Tests;
+
+/// <summary>
+/// El stand-in levantado en este proceso en un puerto libre de 127.0.0.1, y el canal hacia el.
+/// </summary>
+public sealed class Servidor : IAsyncLifetime
+{
+    private WebApplication _app = null!;
+    public GrpcChannel Canal { get; private set; } = null!;
+    public CreditosClienteWrapper Creditos { get; private set; } = null!;
+
+    public async Task InitializeAsync()
+    {
+        _app = Valvidor.Creditos.Stubs.Servidor.Crear(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+        await _app.StartAsync();
+        Canal = new GrpcChannelFactory().CreateChannel(_app.Urls.First());
+        Creditos = new CreditosClienteWrapper(new ServicioCredito.ServicioCreditoClient(Canal));
+    }
+
+    public async Task DisposeAsync()
+    {
+        Canal.Dispose();
+        await _app.StopAsync();
+    }
+
+    public static NuevoCreditoComercioCommand NuevoCredito(Guid compradorId, Guid comercioId, decimal valor = 1000m, int plazo = 4, string clasificacion = "A") => new()
+    {
+        ComercioId = comercioId,
+        NombreComercio = "Comercio",
+        NombreComercioComercial = "Comercio SA",
+        SucursalId = Guid.NewGuid(),
+        NombreSucursal = "Centro",
+        DispositivoId = Guid.NewGuid(),
+        NombreDispositivo = "Caja 1",
+        VendedorId = Guid.NewGuid(),
+        NombreVendedor = "Vendedor",
+        NumeroCelularVendedor = "60000001",
+        IdentificacionComercio = "RUC-1",
+        TipoIdentificacionComercio = "RUC",
+        ClasificacionComercioAlMomentoDelCredito = "A",
+        Valor = valor,
+        Descripcion = "Televisor",
+        Plazo = plazo,
+        FrecuenciaDias = 15,
+        Tasa = 2.5m,
+        CompradorId = compradorId,
+        NombreComprador = "Ana Perez",
+        NumeroCelularComprador = "60000002",
+        TipoIdentificacionComprador = "Cedula",
+        IdentificacionComprador = $"8-{compradorId.ToString()[..6]}",
+        ClasificacionComprador = clasificacion,
+        AcuerdoCreditoId = "AC-1",
+        CupoDisponibleComprador = 2500m,
+        FechaCreacion = DateTime.UtcNow,
+        VendedorIdExterno = "V-1",
+        TipoTasa = "Fija",
+        TipoCredito = "Comercio",
+        TipoCreditoConfiguracion = "NormalComercio",
+        MetodoCalculoPenalidad = MetodoCalculoPenalidadEnum.SaldoVencido,
+        SucursalIdExterno = "S-1",
+        TransaccionIdExterno = $"T-{Guid.NewGuid():N}",
+        ResultadoConsultaRiesgo = new ResultadoConsultaRiesgoCredito { EjecucionId = "E-1", Motivo = "ok", NivelRiesgo = ResultadoConsultaRiesgoCreditoEnum.Aprobado },
+    };
+}
+
+[CollectionDefinition("Servidor")]
+public class ColeccionServidor : ICollectionFixture<Servidor>
+{
+}
