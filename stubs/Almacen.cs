@@ -25,6 +25,7 @@ public class Almacen
 
     public object Bloqueo { get; } = new();
     public List<CreditoGuardado> Creditos { get; } = new();
+    public List<DetallePromocionResponse> Promociones { get; } = new();
     /// <summary>Pin (token) id emitido por EnviarOTP, con el cliente al que se emitio.</summary>
     public Dictionary<string, string> Pines { get; } = new();
 

@@ -20,6 +20,7 @@ namespace Valvidor.Creditos.Stubs
             builder.Services.AddSingleton<Almacen>();
             var app = builder.Build();
             app.MapGrpcService<ServicioCreditoStub>();
+            app.MapGrpcService<ServicioPromocionStub>();
             return app;
         }
     }

@@ -2,6 +2,8 @@ using Grpc.Net.Client;
 using Microsoft.AspNetCore.Builder;
 using Valvidor.Credito;
 using Valvidor.Creditos.ClienteGrpc.Commands;
+using Valvidor.Creditos.ClienteGrpc.Commands.Promocion;
+using Valvidor.Creditos.ClienteGrpc.DTO;
 using Valvidor.Creditos.ClienteGrpc.Enums;
 using Valvidor.Creditos.ClienteGrpc.Factory;
 using Valvidor.Creditos.ClienteGrpc.wrapper;
@@ -17,6 +19,7 @@ public sealed class Servidor : IAsyncLifetime
     private WebApplication _app = null!;
     public GrpcChannel Canal { get; private set; } = null!;
     public CreditosClienteWrapper Creditos { get; private set; } = null!;
+    public PromocionClienteWrapper Promociones { get; private set; } = null!;
 
     public async Task InitializeAsync()
     {
@@ -24,6 +27,7 @@ public sealed class Servidor : IAsyncLifetime
         await _app.StartAsync();
         Canal = new GrpcChannelFactory().CreateChannel(_app.Urls.First());
         Creditos = new CreditosClienteWrapper(new ServicioCredito.ServicioCreditoClient(Canal));
+        Promociones = new PromocionClienteWrapper(new ServicioPromocion.ServicioPromocionClient(Canal));
     }
 
     public async Task DisposeAsync()
@@ -69,6 +73,20 @@ public sealed class Servidor : IAsyncLifetime
         SucursalIdExterno = "S-1",
         TransaccionIdExterno = $"T-{Guid.NewGuid():N}",
         ResultadoConsultaRiesgo = new ResultadoConsultaRiesgoCredito { EjecucionId = "E-1", Motivo = "ok", NivelRiesgo = ResultadoConsultaRiesgoCreditoEnum.Aprobado },
+    };
+
+    public static CrearPromocionCommand NuevaPromocion(string nombre, decimal valor, TipoValorPromocionEnum tipo = TipoValorPromocionEnum.Fijo) => new()
+    {
+        Nombre = nombre,
+        CondicionAplicacion = CondicionAplicacionPromocionEnum.PagoAlDia,
+        FormaPago = FormaPagoPromocionEnum.AbonoCapital,
+        TipoValor = tipo,
+        ValorDefecto = valor,
+        CanalContable = "Promociones",
+        FechaInicio = DateTime.UtcNow,
+        FechaFin = DateTime.UtcNow.AddDays(30),
+        FechaVencimiento = DateTime.UtcNow.AddDays(60),
+        UsuarioValvidor = "u",
     };
 }
 

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Google.Protobuf.Collections;
 using Google.Protobuf.WellKnownTypes;
 using Valvidor.Credito;
-using Valvidor.Creditos.ClienteGrpc.Commands.Credito;
 using Valvidor.Creditos.ClienteGrpc.Commands.Promocion;
 using Valvidor.Creditos.ClienteGrpc.DTO.Promocion;
 using Valvidor.Creditos.ClienteGrpc.Mappings;
