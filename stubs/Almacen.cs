@@ -16,6 +16,8 @@ public class CreditoGuardado
     public bool PagareEnviado { get; set; }
     public List<TransaccionPago> Transacciones { get; } = new();
     public ObtenerPromocionCreditoResponse? Promocion { get; set; }
+    /// <summary>El saldo que se reporta a la APC, fijado por ActualizarValorPorReportarAPC.</summary>
+    public double? ValorPorReportarAPC { get; set; }
 }
 
 public class Almacen
@@ -26,6 +28,7 @@ public class Almacen
     public object Bloqueo { get; } = new();
     public List<CreditoGuardado> Creditos { get; } = new();
     public List<DetallePromocionResponse> Promociones { get; } = new();
+    public List<ReporteAPC> ReportesAPC { get; } = new();
     /// <summary>Pin (token) id emitido por EnviarOTP, con el cliente al que se emitio.</summary>
     public Dictionary<string, string> Pines { get; } = new();
 

@@ -21,6 +21,7 @@ namespace Valvidor.Creditos.Stubs
             var app = builder.Build();
             app.MapGrpcService<ServicioCreditoStub>();
             app.MapGrpcService<ServicioPromocionStub>();
+            app.MapGrpcService<ServicioReporteAPCStub>();
             return app;
         }
     }

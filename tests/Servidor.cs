@@ -6,6 +6,7 @@ using Valvidor.Creditos.ClienteGrpc.Commands.Promocion;
 using Valvidor.Creditos.ClienteGrpc.DTO;
 using Valvidor.Creditos.ClienteGrpc.Enums;
 using Valvidor.Creditos.ClienteGrpc.Factory;
+using Valvidor.Creditos.ClienteGrpc.Wrapper;
 using Valvidor.Creditos.ClienteGrpc.wrapper;
 using Valvidor.Creditos.Stubs;
 
@@ -20,6 +21,7 @@ public sealed class Servidor : IAsyncLifetime
     public GrpcChannel Canal { get; private set; } = null!;
     public CreditosClienteWrapper Creditos { get; private set; } = null!;
     public PromocionClienteWrapper Promociones { get; private set; } = null!;
+    public ReporteAPCClienteWrapper ReporteAPC { get; private set; } = null!;
 
     public async Task InitializeAsync()
     {
@@ -28,6 +30,7 @@ public sealed class Servidor : IAsyncLifetime
         Canal = new GrpcChannelFactory().CreateChannel(_app.Urls.First());
         Creditos = new CreditosClienteWrapper(new ServicioCredito.ServicioCreditoClient(Canal));
         Promociones = new PromocionClienteWrapper(new ServicioPromocion.ServicioPromocionClient(Canal));
+        ReporteAPC = new ReporteAPCClienteWrapper(new ServicioReporteAPC.ServicioReporteAPCClient(Canal));
     }
 
     public async Task DisposeAsync()

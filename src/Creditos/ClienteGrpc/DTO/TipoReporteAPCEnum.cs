@@ -1,4 +1,4 @@
-namespace Valvidor.Creditos.ClienteGrpc.DTO;
+namespace Valvidor.Creditos.ClienteGrpc.Enums.ReporteAPC;
 
 /// <summary>
 /// There is no explicit value, so Diario is 0 and is what an unset property holds.

@@ -1,6 +1,5 @@
 using Valvidor.Credito;
-using Valvidor.Credito.ServicioReporteAPC;
-using Valvidor.Creditos.ClienteGrpc.Builders;
+using static Valvidor.Credito.ServicioReporteAPC;
 using Valvidor.Creditos.ClienteGrpc.Commands.ReporteAPC;
 using Valvidor.Creditos.ClienteGrpc.DTO;
 using Valvidor.Creditos.ClienteGrpc.DTO.ReporteAPC;
@@ -82,7 +81,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Wrapper
             };
             // The method returns the service's boolean result, so a false result comes back as a
             // value and does not throw.
-            EnviarArchivoReporteAPCResponse response = await _servicioAPCClient.EnviarArchivoReporteAPCAsync(request);
+            ResultadoAPCResponse response = await _servicioAPCClient.EnviarArchivoReporteAPCAsync(request);
             return response.Resultado;
         }
 
