@@ -18,6 +18,11 @@ public class CreditoGuardado
     public ObtenerPromocionCreditoResponse? Promocion { get; set; }
     /// <summary>El saldo que se reporta a la APC, fijado por ActualizarValorPorReportarAPC.</summary>
     public double? ValorPorReportarAPC { get; set; }
+    /// <summary>Cargos aplicados: id, nombre, fecha del dia y valor.</summary>
+    public List<(string Id, string Nombre, DateTime Fecha, double Valor)> Cargos { get; } = new();
+    public double ValorPendienteFacturar { get; set; }
+    public List<string> TransaccionesPendientesFacturar { get; } = new();
+    public HashSet<string> TransaccionesFacturadas { get; } = new();
 }
 
 public class Almacen
@@ -29,6 +34,10 @@ public class Almacen
     public List<CreditoGuardado> Creditos { get; } = new();
     public List<DetallePromocionResponse> Promociones { get; } = new();
     public List<ReporteAPC> ReportesAPC { get; } = new();
+    /// <summary>Documentos que armo el stand-in (pagares, cartas), en base64, por su nombre.</summary>
+    public Dictionary<string, string> Documentos { get; } = new();
+    /// <summary>Facturas creadas: cliente, fecha, creditos y valor.</summary>
+    public List<(string ClienteId, string Fecha, List<string> Creditos, double Valor)> Facturas { get; } = new();
     /// <summary>Pin (token) id emitido por EnviarOTP, con el cliente al que se emitio.</summary>
     public Dictionary<string, string> Pines { get; } = new();
 

@@ -22,6 +22,9 @@ namespace Valvidor.Creditos.Stubs
             app.MapGrpcService<ServicioCreditoStub>();
             app.MapGrpcService<ServicioPromocionStub>();
             app.MapGrpcService<ServicioReporteAPCStub>();
+            app.MapGrpcService<ServicioCargosStub>();
+            app.MapGrpcService<ServicioFacturacionStub>();
+            app.MapGrpcService<ServicioDocumentoStub>();
             return app;
         }
     }

@@ -315,6 +315,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         detalle.TasaDeInteresPeriodo = credito.Tasa;
         detalle.CreditoParaPreCastigar = credito.EstadoCredito == "Mora";
         detalle.CreditoParaCastigar = credito.EstadoCredito == "PreCastigado";
+        detalle.SaldoCargos = guardado.Cargos.Sum(c => c.Valor);
         detalle.SaldoCalculado = new SaldoCreditoCalculadoResponse
         {
             SaldoTotal = credito.SaldoCapital,
@@ -543,11 +544,14 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
 
     #region Documentos
 
-    private static (string File, string Nombre) Documento(string tipo, CreditoBasicoResponse credito, string destinatario)
+    /// <summary>Arma el documento del credito y lo guarda por su nombre, que es su id de documento.</summary>
+    private (string File, string Nombre) Documento(string tipo, CreditoBasicoResponse credito, string destinatario)
     {
         var texto = $"{tipo}\nCredito: {credito.CreditoId}\nCliente: {credito.Cliente.Nombre} ({credito.Cliente.Identificacion})\n"
             + $"Destinatario: {destinatario}\nCapital: {credito.Capital}\nSaldo: {credito.SaldoCapital}\nEstado: {credito.EstadoCredito}\n";
-        return (Convert.ToBase64String(Encoding.UTF8.GetBytes(texto)), $"{tipo.Replace(' ', '-')}-{credito.CreditoId}.txt");
+        var documento = (File: Convert.ToBase64String(Encoding.UTF8.GetBytes(texto)), Nombre: $"{tipo.Replace(' ', '-')}-{credito.CreditoId}.txt");
+        _almacen.Documentos[documento.Nombre] = documento.File;
+        return documento;
     }
 
     private CreditoBasicoResponse DePersona(string identificacion, string creditoIdExterno)

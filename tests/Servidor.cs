@@ -22,6 +22,9 @@ public sealed class Servidor : IAsyncLifetime
     public CreditosClienteWrapper Creditos { get; private set; } = null!;
     public PromocionClienteWrapper Promociones { get; private set; } = null!;
     public ReporteAPCClienteWrapper ReporteAPC { get; private set; } = null!;
+    public CargosClienteWrapper Cargos { get; private set; } = null!;
+    public FacturacionCreditoClienteWrapper Facturacion { get; private set; } = null!;
+    public DocumentoClienteWrapper Documentos { get; private set; } = null!;
 
     public async Task InitializeAsync()
     {
@@ -31,6 +34,9 @@ public sealed class Servidor : IAsyncLifetime
         Creditos = new CreditosClienteWrapper(new ServicioCredito.ServicioCreditoClient(Canal));
         Promociones = new PromocionClienteWrapper(new ServicioPromocion.ServicioPromocionClient(Canal));
         ReporteAPC = new ReporteAPCClienteWrapper(new ServicioReporteAPC.ServicioReporteAPCClient(Canal));
+        Cargos = new CargosClienteWrapper(new ServicioCargos.ServicioCargosClient(Canal));
+        Facturacion = new FacturacionCreditoClienteWrapper(new ServicioFacturacion.ServicioFacturacionClient(Canal));
+        Documentos = new DocumentoClienteWrapper(new ServicioDocumento.ServicioDocumentoClient(Canal));
     }
 
     public async Task DisposeAsync()

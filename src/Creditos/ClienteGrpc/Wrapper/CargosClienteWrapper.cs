@@ -1,3 +1,4 @@
+using Valvidor.Credito;
 using Valvidor.Creditos.ClienteGrpc.DTO;
 using Valvidor.Creditos.ClienteGrpc.DTO.Cargos;
 using static Valvidor.Credito.ServicioCargos;

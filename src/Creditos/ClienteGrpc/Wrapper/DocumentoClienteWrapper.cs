@@ -1,5 +1,5 @@
 using Valvidor.Credito;
-using Valvidor.Credito.ServicioDocumento;
+using static Valvidor.Credito.ServicioDocumento;
 using Valvidor.Creditos.ClienteGrpc.DTO.Documento;
 using Valvidor.Creditos.ClienteGrpc.Mappings;
 

@@ -21,3 +21,12 @@ public class CreditoSaldoDTO
     public required string Prestamo { get; set; }
     public required string Saldo { get; set; } 
 }
+
+/// <summary>
+/// Un documento certificado: su contenido en base64 y su nombre.
+/// </summary>
+public class DocumentoDTO
+{
+    public required string File { get; set; }
+    public required string Nombre { get; set; }
+}
