@@ -49,7 +49,22 @@ public class Almacen
         new() { ClasificacionPersona = "C", Tasa = 4.5, Cupo = 1000 },
     };
 
+    /// <summary>Los estados de un credito vigente: desembolsado y aun no cerrado ni castigado.</summary>
+    public static readonly string[] EstadosActivos = { "Activo", "EnCartera", "Mora" };
+
     public static string Fecha(DateTime fecha) => fecha.ToString("o");
+
+    /// <summary>Lee una fecha del cable, en UTC.</summary>
+    public static DateTime Leer(string fecha) => DateTime.Parse(fecha).ToUniversalTime();
+
+    /// <summary>Corre la accion de una llamada con los datos bloqueados para las demas.</summary>
+    public Task<T> Con<T>(Func<T> accion)
+    {
+        lock (Bloqueo)
+        {
+            return Task.FromResult(accion());
+        }
+    }
 
     public static RpcException NoEncontrado(string que) => new(new Status(StatusCode.NotFound, $"{que} no existe"));
 

@@ -11,21 +11,12 @@ namespace Valvidor.Creditos.Stubs;
 public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
 {
     private static readonly string[] EstadosEnCurso = { "EnCurso", "CondicionesAceptadas", "Aceptado", "Firmado", "ValidacionConfirmada" };
-    private static readonly string[] EstadosActivos = { "Activo", "EnCartera", "Mora" };
 
     private readonly Almacen _almacen;
 
     public ServicioCreditoStub(Almacen almacen)
     {
         _almacen = almacen;
-    }
-
-    private Task<T> Con<T>(Func<T> accion)
-    {
-        lock (_almacen.Bloqueo)
-        {
-            return Task.FromResult(accion());
-        }
     }
 
     private CreditoGuardado EnCursoDe(string clienteId) =>
@@ -38,15 +29,17 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         guardado.Credito.FechaActualizacion = Almacen.Fecha(DateTime.UtcNow);
     }
 
-    private bool CambiarEstado(string id, string estado)
+    private bool CambiarEstado(string id, string estado, Action<CreditoBasicoResponse>? cambio = null)
     {
-        Cambiar(_almacen.Buscar(id), estado);
+        var guardado = _almacen.Buscar(id);
+        cambio?.Invoke(guardado.Credito);
+        Cambiar(guardado, estado);
         return true;
     }
 
     #region Originacion
 
-    public override Task<ConsultaRiesgoResponse> ConsultaRiesgo(ConsultaRiesgoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ConsultaRiesgoResponse> ConsultaRiesgo(ConsultaRiesgoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         // Se niega a quien tiene un credito en mora o castigado.
         var enMora = _almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.CompradorId)
@@ -59,7 +52,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
     });
 
-    public override Task<CreditoBasicoResponse> NuevoCredito(NuevoCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<CreditoBasicoResponse> NuevoCredito(NuevoCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var ahora = DateTime.UtcNow;
         var plan = Almacen.Plan(request.Valor, request.Plazo, request.Tasa, request.FrecuenciaDias, ahora);
@@ -148,16 +141,16 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return credito.Clone();
     });
 
-    public override Task<TieneCreditoEnCursoResponse> TieneCreditoEnCurso(TieneCreditoEnCursoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<TieneCreditoEnCursoResponse> TieneCreditoEnCurso(TieneCreditoEnCursoRequest request, ServerCallContext context) => _almacen.Con(() =>
         new TieneCreditoEnCursoResponse
         {
             TieneCreditoEnCurso = _almacen.Creditos.Any(c => c.Credito.Cliente.Id == request.ClienteId && EstadosEnCurso.Contains(c.Credito.EstadoCredito))
         });
 
     public override Task<CreditoBasicoResponse> ObtenerCreditoEnCurso(ObtenerCreditoEnCursoRequest request, ServerCallContext context) =>
-        Con(() => EnCursoDe(request.ClienteId).Credito.Clone());
+        _almacen.Con(() => EnCursoDe(request.ClienteId).Credito.Clone());
 
-    public override Task<AceptarCondicionesCreditoResponse> AceptarCondicionesCredito(AceptarCondicionesCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AceptarCondicionesCreditoResponse> AceptarCondicionesCredito(AceptarCondicionesCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.Id);
         Cambiar(guardado, request.Acepta ? "CondicionesAceptadas" : "Rechazado");
@@ -168,7 +161,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
     });
 
-    public override Task<AceptarCreditoResponse> AceptarCredito(AceptarCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AceptarCreditoResponse> AceptarCredito(AceptarCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = EnCursoDe(request.ClienteId);
         var credito = guardado.Credito;
@@ -196,20 +189,20 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
     });
 
-    public override Task<EnviarOTPResponse> EnviarOTP(EnviarOTPRequest request, ServerCallContext context) => Con(() =>
+    public override Task<EnviarOTPResponse> EnviarOTP(EnviarOTPRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var pinId = Guid.NewGuid().ToString();
         _almacen.Pines[pinId] = request.ClienteId;
         return new EnviarOTPResponse { PinId = pinId };
     });
 
-    public override Task<ReEnviarOTPResponse> ReEnviarOTP(ReEnviarOTPResquest request, ServerCallContext context) => Con(() =>
+    public override Task<ReEnviarOTPResponse> ReEnviarOTP(ReEnviarOTPResquest request, ServerCallContext context) => _almacen.Con(() =>
         new ReEnviarOTPResponse
         {
             Procesado = _almacen.Pines.TryGetValue(request.TokenId, out var cliente) && cliente == request.ClienteId
         });
 
-    public override Task<FirmarCreditoResponse> FirmarCredito(FirmarCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<FirmarCreditoResponse> FirmarCredito(FirmarCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         // Solo firma con un pin emitido para ese cliente.
         if (!_almacen.Pines.TryGetValue(request.TokenId, out var cliente) || cliente != request.ClienteId || request.Token.Length == 0)
@@ -224,13 +217,13 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new FirmarCreditoResponse { Procesado = true };
     });
 
-    public override Task<ActualizarEstadoValidacionConfirmadaResponse> ActualizarEstadoValidacionConfirmada(ActualizarEstadoValidacionConfirmadaRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActualizarEstadoValidacionConfirmadaResponse> ActualizarEstadoValidacionConfirmada(ActualizarEstadoValidacionConfirmadaRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         Cambiar(EnCursoDe(request.ClienteId), "ValidacionConfirmada");
         return new ActualizarEstadoValidacionConfirmadaResponse { Procesado = true };
     });
 
-    public override Task<ActivarCreditoResponse> ActivarCredito(ActivarCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActivarCreditoResponse> ActivarCredito(ActivarCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         var credito = guardado.Credito;
@@ -242,7 +235,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new ActivarCreditoResponse { Procesado = true };
     });
 
-    public override Task<CancelarCreditoEnCursoResponse> CancelarCreditoEnCurso(CancelarCreditoEnCursoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<CancelarCreditoEnCursoResponse> CancelarCreditoEnCurso(CancelarCreditoEnCursoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = EnCursoDe(request.CompradorId);
         var procesado = guardado.Credito.Vendedor.ComercioId == request.ComercioId;
@@ -253,7 +246,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new CancelarCreditoEnCursoResponse { Procesado = procesado };
     });
 
-    public override Task<RechazarCreditoEnCursoResponse> RechazarCreditoEnCurso(RechazarCreditoEnCursoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<RechazarCreditoEnCursoResponse> RechazarCreditoEnCurso(RechazarCreditoEnCursoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         Cambiar(EnCursoDe(request.ClienteId), "Rechazado");
         return new RechazarCreditoEnCursoResponse { Procesado = true };
@@ -265,7 +258,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
             && (transaccionIdExterno.Length == 0 || c.TransaccionIdExterno == transaccionIdExterno))
         ?? throw Almacen.NoEncontrado($"El credito con codigo {codigoAutorizacion}");
 
-    public override Task<ObtenerCreditoPorCodigoAutorizacionResponse> ObtenerCreditoPorCodigoAutorizacion(ObtenerCreditoPorCodigoAutorizacionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCreditoPorCodigoAutorizacionResponse> ObtenerCreditoPorCodigoAutorizacion(ObtenerCreditoPorCodigoAutorizacionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = PorCodigo(request.ComercioId, request.CodigoAutorizacion, request.TransaccionIdExterno);
         return new ObtenerCreditoPorCodigoAutorizacionResponse
@@ -280,7 +273,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
     });
 
-    public override Task<CancelarCreditoEnCursoPorCodigoAutorizacionResponse> CancelarCreditoEnCursoPorCodigoAutorizacion(CancelarCreditoEnCursoPorCodigoAutorizacionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<CancelarCreditoEnCursoPorCodigoAutorizacionResponse> CancelarCreditoEnCursoPorCodigoAutorizacion(CancelarCreditoEnCursoPorCodigoAutorizacionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = PorCodigo(request.ComercioId, request.CodigoAutorizacion, request.TransaccionIdExterno);
         var procesado = EstadosEnCurso.Contains(guardado.Credito.EstadoCredito);
@@ -297,7 +290,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     #region Consultas
 
     public override Task<CreditoBasicoResponse> ObtenerCreditoPorId(ObtenerCreditoPorIdRequest request, ServerCallContext context) =>
-        Con(() => _almacen.Buscar(request.CreditoId).Credito.Clone());
+        _almacen.Con(() => _almacen.Buscar(request.CreditoId).Credito.Clone());
 
     /// <summary>
     /// El detalle comparte los numeros de campo del credito basico, asi que se lee de sus bytes y se
@@ -337,7 +330,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     }
 
     public override Task<CreditoDetalladoResponse> ObtenerDetalleCredito(ObtenerDetalleCreditoRequest request, ServerCallContext context) =>
-        Con(() => Detalle(_almacen.Buscar(request.CreditoIdExterno), Almacen.Fecha(DateTime.UtcNow)));
+        _almacen.Con(() => Detalle(_almacen.Buscar(request.CreditoIdExterno), Almacen.Fecha(DateTime.UtcNow)));
 
     private static ObtenerCreditosConPaginacionResponse Pagina(List<CreditoGuardado> creditos, int offset, int limit, string fechaVista)
     {
@@ -357,37 +350,37 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return respuesta;
     }
 
-    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosActivos(ObtenerCreditosActivosRequest request, ServerCallContext context) => Con(() =>
-        Pagina(_almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.ClienteId && EstadosActivos.Contains(c.Credito.EstadoCredito)).ToList(),
+    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosActivos(ObtenerCreditosActivosRequest request, ServerCallContext context) => _almacen.Con(() =>
+        Pagina(_almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.ClienteId && Almacen.EstadosActivos.Contains(c.Credito.EstadoCredito)).ToList(),
             request.Offset, request.Limit, request.HasDiaVistaPrevia ? request.DiaVistaPrevia : Almacen.Fecha(DateTime.UtcNow)));
 
-    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosCerrados(ObtenerCreditosCerradosRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosCerrados(ObtenerCreditosCerradosRequest request, ServerCallContext context) => _almacen.Con(() =>
         Pagina(_almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.ClienteId && c.Credito.EstadoCredito == "Cerrado").ToList(),
             request.Offset, request.Limit, Almacen.Fecha(DateTime.UtcNow)));
 
     private List<CreditoGuardado> ActivosEntre(string fechaInicio, string fechaFin)
     {
-        var inicio = DateTime.Parse(fechaInicio).ToUniversalTime();
-        var fin = DateTime.Parse(fechaFin).ToUniversalTime();
-        return _almacen.Creditos.Where(c => EstadosActivos.Contains(c.Credito.EstadoCredito))
-            .Where(c => DateTime.Parse(c.Credito.FechaCreacion).ToUniversalTime() is var f && f >= inicio && f <= fin)
+        var inicio = Almacen.Leer(fechaInicio);
+        var fin = Almacen.Leer(fechaFin);
+        return _almacen.Creditos.Where(c => Almacen.EstadosActivos.Contains(c.Credito.EstadoCredito))
+            .Where(c => Almacen.Leer(c.Credito.FechaCreacion) is var f && f >= inicio && f <= fin)
             .ToList();
     }
 
-    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosActivosPorFecha(ObtenerCreditosActivosPorFechaRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCreditosConPaginacionResponse> ObtenerCreditosActivosPorFecha(ObtenerCreditosActivosPorFechaRequest request, ServerCallContext context) => _almacen.Con(() =>
         Pagina(ActivosEntre(request.FechaInicio, request.FechaFin), request.Offset, request.Limit, Almacen.Fecha(DateTime.UtcNow)));
 
-    public override Task<ObtenerTotalCreditosActivosResponse> ObtenerTotalCreditosActivos(ObtenerTotalCreditosActivosRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerTotalCreditosActivosResponse> ObtenerTotalCreditosActivos(ObtenerTotalCreditosActivosRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var creditos = ActivosEntre(request.FechaInicio, request.FechaFin);
         return new ObtenerTotalCreditosActivosResponse { Cantidad = creditos.Count, Valor = creditos.Sum(c => c.Credito.Capital) };
     });
 
-    public override Task<ObtenerDatosCreditosResponse> ObtenerDatosCreditos(ObtenerDatosCreditosRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerDatosCreditosResponse> ObtenerDatosCreditos(ObtenerDatosCreditosRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var creditos = _almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.ClienteId).Select(c => c.Credito).ToList();
         int Cuantos(params string[] estados) => creditos.Count(c => estados.Contains(c.EstadoCredito));
-        var activos = creditos.Where(c => EstadosActivos.Contains(c.EstadoCredito)).ToList();
+        var activos = creditos.Where(c => Almacen.EstadosActivos.Contains(c.EstadoCredito)).ToList();
         var pagos = _almacen.Creditos.Where(c => c.Credito.Cliente.Id == request.ClienteId).SelectMany(c => c.Transacciones).Where(t => t.TipoTransaccionCredito == "Pago").ToList();
         return new ObtenerDatosCreditosResponse
         {
@@ -409,7 +402,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     });
 
     public override Task<CreditoVendedorResponse> ObtenerDatosVendedorPorCreditoId(ObtenerDatosVendedorPorCreditoIdRequest request, ServerCallContext context) =>
-        Con(() => _almacen.Buscar(request.CreditoId).Credito.Vendedor.Clone());
+        _almacen.Con(() => _almacen.Buscar(request.CreditoId).Credito.Vendedor.Clone());
 
     private static void Registrar(CreditoGuardado guardado, string tipo, double valor, DateTime fecha, Dictionary<string, double> complementarios)
     {
@@ -427,20 +420,20 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         guardado.Credito.FechaUltimaTransaccion = transaccion.FechaTransaccion;
     }
 
-    public override Task<ObtenerTransaccionesDePagoResponse> ObtenerTransaccionesDePago(ObtenerTransaccionesDePagoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerTransaccionesDePagoResponse> ObtenerTransaccionesDePago(ObtenerTransaccionesDePagoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var respuesta = new ObtenerTransaccionesDePagoResponse();
         respuesta.Transacciones.AddRange(_almacen.Buscar(request.CreditoIdExterno).Transacciones.Select(t => t.Clone()));
         return respuesta;
     });
 
-    public override Task<ObtenerVerificacionContableResponse> ObtenerVerificacionContable(ObtenerVerificacionContableRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerVerificacionContableResponse> ObtenerVerificacionContable(ObtenerVerificacionContableRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        var inicio = DateTime.Parse(request.FechaInicio).ToUniversalTime();
-        var fin = DateTime.Parse(request.FechaFin).ToUniversalTime();
+        var inicio = Almacen.Leer(request.FechaInicio);
+        var fin = Almacen.Leer(request.FechaFin);
         var transacciones = _almacen.Creditos.SelectMany(c => c.Transacciones)
             .Where(t => t.TipoTransaccionCredito == request.TipoTransaccion)
-            .Where(t => DateTime.Parse(t.FechaTransaccion).ToUniversalTime() is var f && f >= inicio && f <= fin)
+            .Where(t => Almacen.Leer(t.FechaTransaccion) is var f && f >= inicio && f <= fin)
             .ToList();
         double Suma(string concepto) => transacciones.Sum(t => t.ValoresComplementarios.TryGetValue(concepto, out var v) ? v : 0);
         return new ObtenerVerificacionContableResponse
@@ -460,15 +453,15 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     private static SimularPlanDeAmortizacionResponse Simulacion(double valor, int plazos, double tasa, int frecuencia, string fecha)
     {
         var respuesta = new SimularPlanDeAmortizacionResponse();
-        respuesta.PlanDeAmortizacion.AddRange(Almacen.Plan(valor, plazos, tasa, frecuencia, DateTime.Parse(fecha).ToUniversalTime()));
+        respuesta.PlanDeAmortizacion.AddRange(Almacen.Plan(valor, plazos, tasa, frecuencia, Almacen.Leer(fecha)));
         return respuesta;
     }
 
     public override Task<SimularPlanDeAmortizacionResponse> SimularPlanDeAmortizacion(SimularPlanDeAmortizacionRequest request, ServerCallContext context) =>
-        Con(() => Simulacion(request.ValorSolicitado, request.Plazos, request.Tasa, request.Frecuencia, request.FechaCredito));
+        _almacen.Con(() => Simulacion(request.ValorSolicitado, request.Plazos, request.Tasa, request.Frecuencia, request.FechaCredito));
 
     public override Task<SimularPlanDeAmortizacionResponse> SimularPlanDeAmortizacionConClasificacionPersona(SimularPlanDeAmortizacionConClasificacionPersonaRequest request, ServerCallContext context) =>
-        Con(() => Simulacion(request.ValorSolicitado, request.Plazos, _almacen.TasaDe(request.ClasificacionPersonaAlMomentoDelCredito), request.Frecuencia, request.FechaCredito));
+        _almacen.Con(() => Simulacion(request.ValorSolicitado, request.Plazos, _almacen.TasaDe(request.ClasificacionPersonaAlMomentoDelCredito), request.Frecuencia, request.FechaCredito));
 
     private SimularPlanesDeAmortizacionResponse Planes(double valorMinimo, double valor, int frecuencia, string clasificacion, int cantidad)
     {
@@ -488,7 +481,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     /// <summary>
     /// Por cliente: el valor es su cupo, y la clasificacion y la frecuencia las de su ultimo credito.
     /// </summary>
-    public override Task<SimularPlanesDeAmortizacionResponse> SimularPlanesDeAmortizacion(SimularPlanesDeAmortizacionrequest request, ServerCallContext context) => Con(() =>
+    public override Task<SimularPlanesDeAmortizacionResponse> SimularPlanesDeAmortizacion(SimularPlanesDeAmortizacionrequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var ultimo = _almacen.Creditos.LastOrDefault(c => c.Credito.Cliente.Id == request.ClienteId)?.Credito
             ?? throw Almacen.NoEncontrado($"El cliente {request.ClienteId}");
@@ -496,16 +489,16 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     });
 
     public override Task<SimularPlanesDeAmortizacionResponse> SimularPlanesDeAmortizacionPorValorCredito(SimularPlanesDeAmortizacionPorValorCreditorequest request, ServerCallContext context) =>
-        Con(() => Planes(request.ValorMinimoComercioConfiguracionDefecto, request.ValorCredito, request.FrecuenciaDias, request.Clasificacion, request.CantidadDeseadaPlanes));
+        _almacen.Con(() => Planes(request.ValorMinimoComercioConfiguracionDefecto, request.ValorCredito, request.FrecuenciaDias, request.Clasificacion, request.CantidadDeseadaPlanes));
 
-    public override Task<ObtenerPlanDeAmortizacionResponse> ObtenerPlanDeAmortizacion(ObtenerPlanDeAmortizacionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerPlanDeAmortizacionResponse> ObtenerPlanDeAmortizacion(ObtenerPlanDeAmortizacionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.Id);
         var credito = guardado.Credito;
         var inicio = credito.FechaActivacion == Almacen.Nunca ? credito.FechaCreacion : credito.FechaActivacion;
         var pagado = credito.Capital - credito.SaldoCapital;
         var respuesta = new ObtenerPlanDeAmortizacionResponse();
-        foreach (var cuota in Almacen.Plan(credito.Capital, credito.Plazos, credito.Tasa, credito.FrecuenciaDias, DateTime.Parse(inicio).ToUniversalTime()))
+        foreach (var cuota in Almacen.Plan(credito.Capital, credito.Plazos, credito.Tasa, credito.FrecuenciaDias, Almacen.Leer(inicio)))
         {
             // Lo pagado de capital cubre las cuotas en orden.
             var capitalPagado = Math.Min(pagado, cuota.Capital);
@@ -526,14 +519,14 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return respuesta;
     });
 
-    public override Task<ObtenerPlazosPorValorCreditoResponse> ObtenerPlazosPorValorCredito(ObtenerPlazosPorValorCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerPlazosPorValorCreditoResponse> ObtenerPlazosPorValorCredito(ObtenerPlazosPorValorCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var respuesta = new ObtenerPlazosPorValorCreditoResponse();
         respuesta.Plazos.AddRange(Almacen.Plazos(request.ComercioConfiguracionTipoCreditoValorMinimo, request.ValorCredito, request.CantidadDeseada));
         return respuesta;
     });
 
-    public override Task<ObtenerTasaConfiguracionResponse> ObtenerTasaConfiguracion(Empty request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerTasaConfiguracionResponse> ObtenerTasaConfiguracion(Empty request, ServerCallContext context) => _almacen.Con(() =>
     {
         var respuesta = new ObtenerTasaConfiguracionResponse();
         respuesta.Tasas.AddRange(_almacen.Tasas.Select(t => t.Clone()));
@@ -560,7 +553,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return credito.Cliente.Identificacion == identificacion ? credito : throw Almacen.NoEncontrado($"El credito {creditoIdExterno} de {identificacion}");
     }
 
-    public override Task<ObtenerPagareBase64Response> ObtenerPagareBase64(ObtenerPagareBase64Request request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerPagareBase64Response> ObtenerPagareBase64(ObtenerPagareBase64Request request, ServerCallContext context) => _almacen.Con(() =>
     {
         var (file, nombre) = Documento("Pagare", DePersona(request.IdentificacionPersona, request.CreditoIdExterno), request.IdentificacionPersona);
         return new ObtenerPagareBase64Response { File = file, Nombre = nombre };
@@ -570,35 +563,35 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     /// El stand-in no conoce el cifrado del back end: toma los datos como base64 de
     /// "identificacion|creditoIdExterno".
     /// </summary>
-    public override Task<ObtenerPagareBase64Response> ObtenerPagareBase64ConDatosEncriptados(ObtenerPagareBase64ConDatosEncriptadosRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerPagareBase64Response> ObtenerPagareBase64ConDatosEncriptados(ObtenerPagareBase64ConDatosEncriptadosRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var datos = Encoding.UTF8.GetString(Convert.FromBase64String(request.DatosEncriptados)).Split('|');
         var (file, nombre) = Documento("Pagare", DePersona(datos[0], datos[^1]), datos[0]);
         return new ObtenerPagareBase64Response { File = file, Nombre = nombre };
     });
 
-    public override Task<ObtenerCertificadoPagareBase64Response> ObtenerCertificadoPagareBase64(ObtenerCertificadoPagareBase64Request request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCertificadoPagareBase64Response> ObtenerCertificadoPagareBase64(ObtenerCertificadoPagareBase64Request request, ServerCallContext context) => _almacen.Con(() =>
     {
         var (file, nombre) = Documento("Certificado pagare", DePersona(request.IdentificacionPersona, request.CreditoIdExterno), request.IdentificacionPersona);
         return new ObtenerCertificadoPagareBase64Response { File = file, Nombre = nombre };
     });
 
-    public override Task<ObtenerCartaDeSaldoBase64Response> ObtenerCartaDeSaldoBase64(ObtenerCartaDeSaldoBase64Request request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCartaDeSaldoBase64Response> ObtenerCartaDeSaldoBase64(ObtenerCartaDeSaldoBase64Request request, ServerCallContext context) => _almacen.Con(() =>
     {
         var (file, nombre) = Documento("Carta de saldo", _almacen.Buscar(request.CreditoIdExterno).Credito, request.Destinatario);
         return new ObtenerCartaDeSaldoBase64Response { File = file, Nombre = nombre };
     });
 
-    public override Task<ObtenerCartaDeCancelacionBase64Response> ObtenerCartaDeCancelacionBase64(ObtenerCartaDeCancelacionBase64Request request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCartaDeCancelacionBase64Response> ObtenerCartaDeCancelacionBase64(ObtenerCartaDeCancelacionBase64Request request, ServerCallContext context) => _almacen.Con(() =>
     {
         var (file, nombre) = Documento("Carta de cancelacion", _almacen.Buscar(request.CreditoIdExterno).Credito, request.Destinatario);
         return new ObtenerCartaDeCancelacionBase64Response { File = file, Nombre = nombre };
     });
 
     public override Task<ObtenerImagenFirmaCreditoResponse> ObtenerImagenFirmaCredito(ObtenerImagenFirmaCreditoRequest request, ServerCallContext context) =>
-        Con(() => new ObtenerImagenFirmaCreditoResponse { ImagenFirma = _almacen.Buscar(request.CreditoId).ImagenFirma });
+        _almacen.Con(() => new ObtenerImagenFirmaCreditoResponse { ImagenFirma = _almacen.Buscar(request.CreditoId).ImagenFirma });
 
-    public override Task<EnviarPagareCreditoResponse> EnviarPagareCredito(EnviarPagareCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<EnviarPagareCreditoResponse> EnviarPagareCredito(EnviarPagareCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         guardado.PagareEnviado = request.PersonaCorreoElectronico.Length > 0;
@@ -625,7 +618,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return guardado.Credito.Cliente.Id == clienteId ? guardado : throw Almacen.NoEncontrado($"El credito {creditoIdExterno} del cliente {clienteId}");
     }
 
-    public override Task<NuevaSolicitudAnulacionCreditoResponse> NuevaSolicitudAnulacionCredito(NuevaSolicitudAnulacionCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<NuevaSolicitudAnulacionCreditoResponse> NuevaSolicitudAnulacionCredito(NuevaSolicitudAnulacionCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = DelCliente(request.ClienteId, request.CreditoIdExterno);
         var procesado = guardado.Credito.Anulacion.PuedeSolicitarAnulacion;
@@ -638,7 +631,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new NuevaSolicitudAnulacionCreditoResponse { Procesado = procesado };
     });
 
-    public override Task<RevertirSolicitudAnulacionResponse> RevertirSolicitudAnulacion(RevertirSolicitudAnulacionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<RevertirSolicitudAnulacionResponse> RevertirSolicitudAnulacion(RevertirSolicitudAnulacionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = DelCliente(request.ClienteId, request.CreditoIdExterno);
         var procesado = guardado.Credito.Anulacion.PuedeRevertirSolicitudAnulacion;
@@ -649,7 +642,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new RevertirSolicitudAnulacionResponse { Procesado = procesado };
     });
 
-    public override Task<ObtenerSolicitudesAnulacionCreditoEnVendedorResponse> ObtenerSolicitudesAnulacionCreditoEnVendedor(ObtenerSolicitudesAnulacionCreditoEnVendedorRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerSolicitudesAnulacionCreditoEnVendedorResponse> ObtenerSolicitudesAnulacionCreditoEnVendedor(ObtenerSolicitudesAnulacionCreditoEnVendedorRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var creditos = _almacen.Creditos.Select(c => c.Credito)
             .Where(c => c.Vendedor.ComercioId == request.ComercioId && c.Anulacion.EstadoAnulacion == "EnVendedor").ToList();
@@ -658,7 +651,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return respuesta;
     });
 
-    public override Task<AnularCreditoResponse> AnularCredito(AnularCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AnularCreditoResponse> AnularCredito(AnularCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         var procesado = guardado.Credito.Vendedor.ComercioId == request.ComercioId;
@@ -676,7 +669,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return new AnularCreditoResponse { Procesado = procesado };
     });
 
-    public override Task<TransferirSolicitudAnulacionAgenteResponse> TransferirSolicitudAnulacionAgente(TransferirSolicitudAnulacionAgenteRequest request, ServerCallContext context) => Con(() =>
+    public override Task<TransferirSolicitudAnulacionAgenteResponse> TransferirSolicitudAnulacionAgente(TransferirSolicitudAnulacionAgenteRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         var procesado = guardado.Credito.Vendedor.ComercioId == request.ComercioId;
@@ -694,7 +687,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     });
 
     /// <summary>Pasa a los agentes toda solicitud que sigue en el vendedor.</summary>
-    public override Task<TransferirAnulacionAgenteResponse> TransferirAnulacionAgente(Empty request, ServerCallContext context) => Con(() =>
+    public override Task<TransferirAnulacionAgenteResponse> TransferirAnulacionAgente(Empty request, ServerCallContext context) => _almacen.Con(() =>
     {
         foreach (var guardado in _almacen.Creditos.Where(c => c.Credito.Anulacion.EstadoAnulacion == "EnVendedor"))
         {
@@ -704,7 +697,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     });
 
     /// <summary>Asigna la anulacion al agente de ese numero de celular.</summary>
-    public override Task<EjecutarWorkFlowAsignarAgenteResponse> EjecutarWorkFlowAsignarAgente(EjecutarWorkFlowAsignarAgenteRequest request, ServerCallContext context) => Con(() =>
+    public override Task<EjecutarWorkFlowAsignarAgenteResponse> EjecutarWorkFlowAsignarAgente(EjecutarWorkFlowAsignarAgenteRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         var procesado = guardado.Credito.Anulacion.EstadoAnulacion == "EsperandoAgente";
@@ -733,7 +726,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         FechaSolicitud = credito.Anulacion.FechaSolicitud,
     };
 
-    public override Task<ObtenerAnulacionesEnAgenteResponse> ObtenerAnulacionesEnAgente(ObtenerAnulacionesEnAgenteRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerAnulacionesEnAgenteResponse> ObtenerAnulacionesEnAgente(ObtenerAnulacionesEnAgenteRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var creditos = _almacen.Creditos.Select(c => c.Credito)
             .Where(c => c.Anulacion.EstadoAnulacion is "EsperandoAgente" or "EsperandoRespuesta").ToList();
@@ -747,14 +740,14 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         return respuesta;
     });
 
-    public override Task<ObtenerDetalleAnulacionCreditoIdExternoResponse> ObtenerDetalleAnulacionCreditoIdExterno(ObtenerDetalleAnulacionCreditoIdExternoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerDetalleAnulacionCreditoIdExternoResponse> ObtenerDetalleAnulacionCreditoIdExterno(ObtenerDetalleAnulacionCreditoIdExternoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         // Ambos mensajes comparten los numeros de campo 1 a 10.
         var anulacion = EnAgente(_almacen.Buscar(request.CreditoIdExterno).Credito);
         return ObtenerDetalleAnulacionCreditoIdExternoResponse.Parser.ParseFrom(anulacion.ToByteString());
     });
 
-    public override Task<GestionarRespuestaAnulacionAgenteResponse> GestionarRespuestaAnulacionAgente(GestionarRespuestaAnulacionAgenteRequest request, ServerCallContext context) => Con(() =>
+    public override Task<GestionarRespuestaAnulacionAgenteResponse> GestionarRespuestaAnulacionAgente(GestionarRespuestaAnulacionAgenteRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoIdExterno);
         Anulacion(guardado, request.EstadoAnulacion, a =>
@@ -775,33 +768,24 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     #region Cartera
 
     public override Task<ActualizarCreditoEnCarteraResponse> ActualizarCreditoEnCartera(ActualizarCreditoEnCarteraRequest request, ServerCallContext context) =>
-        Con(() => new ActualizarCreditoEnCarteraResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "EnCartera") });
+        _almacen.Con(() => new ActualizarCreditoEnCarteraResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "EnCartera") });
 
     public override Task<ActualizarEstadoCreditoACerradoResponse> ActualizarEstadoCreditoACerrado(ActualizarEstadoCreditoACerradoRequest request, ServerCallContext context) =>
-        Con(() => new ActualizarEstadoCreditoACerradoResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "Cerrado") });
+        _almacen.Con(() => new ActualizarEstadoCreditoACerradoResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "Cerrado") });
 
-    public override Task<ActualizarEstadoCreditoAMoraResponse> ActualizarEstadoCreditoAMora(ActualizarEstadoCreditoAMoraRequest request, ServerCallContext context) => Con(() =>
-    {
-        _almacen.Buscar(request.CreditoIdExterno).Credito.EstadoMora = "EnMora";
-        return new ActualizarEstadoCreditoAMoraResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "Mora") };
-    });
+    public override Task<ActualizarEstadoCreditoAMoraResponse> ActualizarEstadoCreditoAMora(ActualizarEstadoCreditoAMoraRequest request, ServerCallContext context) =>
+        _almacen.Con(() => new ActualizarEstadoCreditoAMoraResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "Mora", c => c.EstadoMora = "EnMora") });
 
     public override Task<ActualizarEstadoCreditoAPreCastigadoResponse> ActualizarEstadoCreditoAPreCastigado(ActualizarEstadoCreditoAPreCastigadoRequest request, ServerCallContext context) =>
-        Con(() => new ActualizarEstadoCreditoAPreCastigadoResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "PreCastigado") });
+        _almacen.Con(() => new ActualizarEstadoCreditoAPreCastigadoResponse { Procesado = CambiarEstado(request.CreditoIdExterno, "PreCastigado") });
 
-    public override Task<PreCastigarCreditoResponse> PreCastigarCredito(PreCastigarCreditoRequest request, ServerCallContext context) => Con(() =>
-    {
-        _almacen.Buscar(request.CreditoId).Credito.MensajeError = request.Notas;
-        return new PreCastigarCreditoResponse { Procesado = CambiarEstado(request.CreditoId, "PreCastigado") };
-    });
+    public override Task<PreCastigarCreditoResponse> PreCastigarCredito(PreCastigarCreditoRequest request, ServerCallContext context) =>
+        _almacen.Con(() => new PreCastigarCreditoResponse { Procesado = CambiarEstado(request.CreditoId, "PreCastigado", c => c.MensajeError = request.Notas) });
 
-    public override Task<CastigarCreditoResponse> CastigarCredito(CastigarCreditoRequest request, ServerCallContext context) => Con(() =>
-    {
-        _almacen.Buscar(request.CreditoId).Credito.MensajeError = request.Notas;
-        return new CastigarCreditoResponse { Procesado = CambiarEstado(request.CreditoId, "Castigado") };
-    });
+    public override Task<CastigarCreditoResponse> CastigarCredito(CastigarCreditoRequest request, ServerCallContext context) =>
+        _almacen.Con(() => new CastigarCreditoResponse { Procesado = CambiarEstado(request.CreditoId, "Castigado", c => c.MensajeError = request.Notas) });
 
-    public override Task<ActualizarAcuerdoDeCreditoResponse> ActualizarAcuerdoDeCredito(ActualizarAcuerdoDeCreditoRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActualizarAcuerdoDeCreditoResponse> ActualizarAcuerdoDeCredito(ActualizarAcuerdoDeCreditoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var creditos = _almacen.Creditos.Select(c => c.Credito).Where(c => c.Cliente.Identificacion == request.PersonaIdentificacion).ToList();
         foreach (var credito in creditos)
@@ -817,15 +801,15 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     #region Promociones en un credito
 
     public override Task<ObtenerPromocionCreditoResponse> ObtenerPromocionCredito(ObtenerPromocionCreditoRequest request, ServerCallContext context) =>
-        Con(() => _almacen.Buscar(request.IdCredito).Promocion?.Clone() ?? throw Almacen.NoEncontrado($"Una promocion del credito {request.IdCredito}"));
+        _almacen.Con(() => _almacen.Buscar(request.IdCredito).Promocion?.Clone() ?? throw Almacen.NoEncontrado($"Una promocion del credito {request.IdCredito}"));
 
     /// <summary>Aplica la promocion pendiente y vigente del credito como un pago a capital.</summary>
-    public override Task<AplicarPagoPromocionResponse> AplicarPagoPromocion(AplicarPagoPromocionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AplicarPagoPromocionResponse> AplicarPagoPromocion(AplicarPagoPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var guardado = _almacen.Buscar(request.CreditoId);
         var promocion = guardado.Promocion;
-        var fecha = DateTime.Parse(request.Fecha).ToUniversalTime();
-        if (promocion == null || promocion.EstadoPromocion != "Pendiente" || fecha > DateTime.Parse(promocion.FechaVencimiento).ToUniversalTime())
+        var fecha = Almacen.Leer(request.Fecha);
+        if (promocion == null || promocion.EstadoPromocion != "Pendiente" || fecha > Almacen.Leer(promocion.FechaVencimiento))
         {
             return new AplicarPagoPromocionResponse { Procesado = false };
         }
@@ -848,11 +832,11 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
     });
 
-    public override Task<VencerPromocionesEnCreditoResponse> VencerPromocionesEnCredito(Empty request, ServerCallContext context) => Con(() =>
+    public override Task<VencerPromocionesEnCreditoResponse> VencerPromocionesEnCredito(Empty request, ServerCallContext context) => _almacen.Con(() =>
     {
         var ahora = DateTime.UtcNow;
         foreach (var promocion in _almacen.Creditos.Select(c => c.Promocion)
-            .Where(p => p != null && p.EstadoPromocion == "Pendiente" && DateTime.Parse(p.FechaVencimiento).ToUniversalTime() < ahora))
+            .Where(p => p != null && p.EstadoPromocion == "Pendiente" && Almacen.Leer(p.FechaVencimiento) < ahora))
         {
             promocion!.EstadoPromocion = "Vencida";
         }

@@ -17,22 +17,19 @@ public class ServicioDocumentoStub : ServicioDocumento.ServicioDocumentoBase
     }
 
     /// <summary>El documento con una linea de certificacion: la fecha y el SHA-256 de su contenido.</summary>
-    public override Task<ObtenerDocumentoCertificadoResponse> ObtenerDocumentoCertificado(ObtenerDocumentoCertificadoRequest request, ServerCallContext context)
+    public override Task<ObtenerDocumentoCertificadoResponse> ObtenerDocumentoCertificado(ObtenerDocumentoCertificadoRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        lock (_almacen.Bloqueo)
+        if (!_almacen.Documentos.TryGetValue(request.DocumentoId, out var file))
         {
-            if (!_almacen.Documentos.TryGetValue(request.DocumentoId, out var file))
-            {
-                throw Almacen.NoEncontrado($"El documento {request.DocumentoId}");
-            }
-            var contenido = Convert.FromBase64String(file);
-            var certificado = Encoding.UTF8.GetString(contenido)
-                + $"Certificado: {Almacen.Fecha(DateTime.UtcNow)} SHA-256 {Convert.ToHexString(SHA256.HashData(contenido))}\n";
-            return Task.FromResult(new ObtenerDocumentoCertificadoResponse
-            {
-                File = Convert.ToBase64String(Encoding.UTF8.GetBytes(certificado)),
-                Nombre = $"Certificado-{request.DocumentoId}",
-            });
+            throw Almacen.NoEncontrado($"El documento {request.DocumentoId}");
         }
-    }
+        var contenido = Convert.FromBase64String(file);
+        var certificado = Encoding.UTF8.GetString(contenido)
+            + $"Certificado: {Almacen.Fecha(DateTime.UtcNow)} SHA-256 {Convert.ToHexString(SHA256.HashData(contenido))}\n";
+        return new ObtenerDocumentoCertificadoResponse
+        {
+            File = Convert.ToBase64String(Encoding.UTF8.GetBytes(certificado)),
+            Nombre = $"Certificado-{request.DocumentoId}",
+        };
+    });
 }

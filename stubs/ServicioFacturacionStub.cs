@@ -21,59 +21,50 @@ public class ServicioFacturacionStub : ServicioFacturacion.ServicioFacturacionBa
     /// El valor pendiente de cada credito de la pagina: sus pagos hasta la fecha aun sin facturar,
     /// a lo sumo limitePaginacionTransacciones de ellos.
     /// </summary>
-    public override Task<ActualizarValoresPendientesFacturarResponse> ActualizarValoresPendientesFacturar(ActualizarValoresPendientesFacturarRequest request, ServerCallContext context)
+    public override Task<ActualizarValoresPendientesFacturarResponse> ActualizarValoresPendientesFacturar(ActualizarValoresPendientesFacturarRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        lock (_almacen.Bloqueo)
+        var fecha = Almacen.Leer(request.FechaFacturacion);
+        foreach (var guardado in _almacen.Creditos.Skip((int)request.Offset).Take((int)request.Limit))
         {
-            var fecha = DateTime.Parse(request.FechaFacturacion).ToUniversalTime();
-            foreach (var guardado in _almacen.Creditos.Skip((int)request.Offset).Take((int)request.Limit))
-            {
-                var pagos = guardado.Transacciones
-                    .Where(t => t.TipoTransaccionCredito == "Pago" && !guardado.TransaccionesFacturadas.Contains(t.TransaccionId))
-                    .Where(t => DateTime.Parse(t.FechaTransaccion).ToUniversalTime() <= fecha)
-                    .Take(request.LimitePaginacionTransacciones)
-                    .ToList();
-                guardado.TransaccionesPendientesFacturar.Clear();
-                guardado.TransaccionesPendientesFacturar.AddRange(pagos.Select(t => t.TransaccionId));
-                guardado.ValorPendienteFacturar = pagos.Sum(t => t.Valor);
-            }
-            return Task.FromResult(new ActualizarValoresPendientesFacturarResponse { Resultado = true });
+            var pagos = guardado.Transacciones
+                .Where(t => t.TipoTransaccionCredito == "Pago" && !guardado.TransaccionesFacturadas.Contains(t.TransaccionId))
+                .Where(t => Almacen.Leer(t.FechaTransaccion) <= fecha)
+                .Take(request.LimitePaginacionTransacciones)
+                .ToList();
+            guardado.TransaccionesPendientesFacturar.Clear();
+            guardado.TransaccionesPendientesFacturar.AddRange(pagos.Select(t => t.TransaccionId));
+            guardado.ValorPendienteFacturar = pagos.Sum(t => t.Valor);
         }
-    }
+        return new ActualizarValoresPendientesFacturarResponse { Resultado = true };
+    });
 
-    public override Task<ObtenerCreditosParaFacturarResponse> ObtenerCreditosParaFacturar(ObtenerCreditosParaFacturarRequest request, ServerCallContext context)
+    public override Task<ObtenerCreditosParaFacturarResponse> ObtenerCreditosParaFacturar(ObtenerCreditosParaFacturarRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        lock (_almacen.Bloqueo)
+        var clientes = ClientesPorFacturar();
+        var respuesta = new ObtenerCreditosParaFacturarResponse { CantidadTotal = request.DetallePaginacion ? clientes.Count : 0 };
+        foreach (var cliente in clientes.Skip(request.Offset).Take(request.Limit))
         {
-            var clientes = ClientesPorFacturar();
-            var respuesta = new ObtenerCreditosParaFacturarResponse { CantidadTotal = request.DetallePaginacion ? clientes.Count : 0 };
-            foreach (var cliente in clientes.Skip(request.Offset).Take(request.Limit))
-            {
-                var dato = new ObtenerCreditosParaFacturarResponse.Types.Cliente { ClienteId = cliente.Key };
-                dato.CreditoIds.AddRange(cliente.Select(c => c.Credito.Id));
-                respuesta.Data.Add(dato);
-            }
-            return Task.FromResult(respuesta);
+            var dato = new ObtenerCreditosParaFacturarResponse.Types.Cliente { ClienteId = cliente.Key };
+            dato.CreditoIds.AddRange(cliente.Select(c => c.Credito.Id));
+            respuesta.Data.Add(dato);
         }
-    }
+        return respuesta;
+    });
 
     /// <summary>Una factura por cliente de la pagina, con lo pendiente de sus creditos.</summary>
-    public override Task<CrearFacturaResponse> CrearFactura(CrearFacturaRequest request, ServerCallContext context)
+    public override Task<CrearFacturaResponse> CrearFactura(CrearFacturaRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        lock (_almacen.Bloqueo)
+        var clientes = ClientesPorFacturar().Skip((int)request.Offset).Take((int)request.Limit).ToList();
+        foreach (var cliente in clientes)
         {
-            var clientes = ClientesPorFacturar().Skip((int)request.Offset).Take((int)request.Limit).ToList();
-            foreach (var cliente in clientes)
+            _almacen.Facturas.Add((cliente.Key, request.FechaFacturacion, cliente.Select(c => c.Credito.Id).ToList(), cliente.Sum(c => c.ValorPendienteFacturar)));
+            foreach (var guardado in cliente)
             {
-                _almacen.Facturas.Add((cliente.Key, request.FechaFacturacion, cliente.Select(c => c.Credito.Id).ToList(), cliente.Sum(c => c.ValorPendienteFacturar)));
-                foreach (var guardado in cliente)
-                {
-                    guardado.TransaccionesFacturadas.UnionWith(guardado.TransaccionesPendientesFacturar);
-                    guardado.TransaccionesPendientesFacturar.Clear();
-                    guardado.ValorPendienteFacturar = 0;
-                }
+                guardado.TransaccionesFacturadas.UnionWith(guardado.TransaccionesPendientesFacturar);
+                guardado.TransaccionesPendientesFacturar.Clear();
+                guardado.ValorPendienteFacturar = 0;
             }
-            return Task.FromResult(new CrearFacturaResponse { Resultado = clientes.Count > 0 });
         }
-    }
+        return new CrearFacturaResponse { Resultado = clientes.Count > 0 };
+    });
 }

@@ -15,18 +15,10 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
         _almacen = almacen;
     }
 
-    private Task<T> Con<T>(Func<T> accion)
-    {
-        lock (_almacen.Bloqueo)
-        {
-            return Task.FromResult(accion());
-        }
-    }
-
     private DetallePromocionResponse Buscar(string promocionId) =>
         _almacen.Promociones.FirstOrDefault(p => p.PromocionId == promocionId) ?? throw Almacen.NoEncontrado($"La promocion {promocionId}");
 
-    public override Task<CrearPromocionResponse> CrearPromocion(CrearPromocionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<CrearPromocionResponse> CrearPromocion(CrearPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         _almacen.Promociones.Add(new DetallePromocionResponse
         {
@@ -49,7 +41,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
         return new CrearPromocionResponse { Resultado = true };
     });
 
-    public override Task<ActualizarPromocionResponse> ActualizarPromocion(ActualizarPromocionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActualizarPromocionResponse> ActualizarPromocion(ActualizarPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var promocion = Buscar(request.PromocionId);
         if (request.HasNombre) promocion.Nombre = request.Nombre;
@@ -66,7 +58,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
         return new ActualizarPromocionResponse { Resultado = true };
     });
 
-    public override Task<ActivarPromocionResponse> ActivarPromocion(ActivarPromocionRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActivarPromocionResponse> ActivarPromocion(ActivarPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var promocion = Buscar(request.PromocionId);
         var resultado = promocion.EstadoPromocion == "Inactiva";
@@ -78,9 +70,9 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
     });
 
     public override Task<DetallePromocionResponse> ObtenerPromocion(ObtenerPromocionRequest request, ServerCallContext context) =>
-        Con(() => Buscar(request.PromocionId).Clone());
+        _almacen.Con(() => Buscar(request.PromocionId).Clone());
 
-    public override Task<ObtenerPromocionesResponse> ObtenerPromociones(ObtenerPromocionesRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerPromocionesResponse> ObtenerPromociones(ObtenerPromocionesRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var respuesta = new ObtenerPromocionesResponse { CantidadTotal = _almacen.Promociones.Count };
         respuesta.Lista.AddRange(_almacen.Promociones.Skip(request.Offset).Take(request.Limit).Select(p => p.Clone()));
@@ -91,7 +83,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
     /// Da a cada credito la promocion activa; el valor es el pedido o el de la promocion (un
     /// porcentaje del capital si su tipo de valor lo es), sin pasar del maximo.
     /// </summary>
-    public override Task<AsignarPromocionCreditosResponse> AsignarPromocionCreditos(AsignarPromocionCreditosRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AsignarPromocionCreditosResponse> AsignarPromocionCreditos(AsignarPromocionCreditosRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var promocion = Buscar(request.PromocionId);
         var ahora = DateTime.UtcNow;
@@ -138,10 +130,10 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
         return respuesta;
     });
 
-    public override Task<VencerPromocionesResponse> VencerPromociones(Empty request, ServerCallContext context) => Con(() =>
+    public override Task<VencerPromocionesResponse> VencerPromociones(Empty request, ServerCallContext context) => _almacen.Con(() =>
     {
         var ahora = DateTime.UtcNow;
-        foreach (var promocion in _almacen.Promociones.Where(p => p.EstadoPromocion != "Vencida" && DateTime.Parse(p.FechaVencimiento).ToUniversalTime() < ahora))
+        foreach (var promocion in _almacen.Promociones.Where(p => p.EstadoPromocion != "Vencida" && Almacen.Leer(p.FechaVencimiento) < ahora))
         {
             promocion.EstadoPromocion = "Vencida";
         }

@@ -27,34 +27,26 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
         _almacen = almacen;
     }
 
-    private Task<T> Con<T>(Func<T> accion)
-    {
-        lock (_almacen.Bloqueo)
-        {
-            return Task.FromResult(accion());
-        }
-    }
-
     private ReporteAPC Buscar(string id) =>
         Reportes.FirstOrDefault(r => r.Id == id) ?? throw Almacen.NoEncontrado($"El reporte APC {id}");
 
     /// <summary>Los creditos desembolsados hasta la fecha del reporte, en el orden en que se crearon.</summary>
     private List<CreditoGuardado> ParaReportar(string fechaReporte)
     {
-        var fecha = DateTime.Parse(fechaReporte).ToUniversalTime();
+        var fecha = Almacen.Leer(fechaReporte);
         return _almacen.Creditos
-            .Where(c => c.Credito.FechaActivacion != Almacen.Nunca && DateTime.Parse(c.Credito.FechaActivacion).ToUniversalTime() <= fecha)
+            .Where(c => c.Credito.FechaActivacion != Almacen.Nunca && Almacen.Leer(c.Credito.FechaActivacion) <= fecha)
             .ToList();
     }
 
-    public override Task<CrearReporteAPCInicialResponse> CrearReporteAPCInicial(CrearReporteAPCInicialRequest request, ServerCallContext context) => Con(() =>
+    public override Task<CrearReporteAPCInicialResponse> CrearReporteAPCInicial(CrearReporteAPCInicialRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var reporte = new ReporteAPC { Id = Guid.NewGuid().ToString(), FechaReporte = request.FechaReporte, TipoReporte = request.TipoReporte };
         Reportes.Add(reporte);
         return new CrearReporteAPCInicialResponse { ReporteApcId = reporte.Id };
     });
 
-    public override Task<ObtenerClientesParaReporteAPCResponse> ObtenerClientesParaReporteAPC(ObtenerClientesParaReporteAPCRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerClientesParaReporteAPCResponse> ObtenerClientesParaReporteAPC(ObtenerClientesParaReporteAPCRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var clientes = ParaReportar(request.FechaReporte).GroupBy(c => c.Credito.Cliente.Id).ToList();
         var respuesta = new ObtenerClientesParaReporteAPCResponse { CantidadTotal = request.DetallePaginacion ? clientes.Count : 0 };
@@ -68,9 +60,9 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
     });
 
     /// <summary>Fija el saldo por reportar de cada credito vigente o en mora de la pagina.</summary>
-    public override Task<ActualizarValorPorReportarAPCResponse> ActualizarValorPorReportarAPC(ActualizarValorPorReportarAPCRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ActualizarValorPorReportarAPCResponse> ActualizarValorPorReportarAPC(ActualizarValorPorReportarAPCRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        var vigentes = _almacen.Creditos.Where(c => c.Credito.EstadoCredito is "Activo" or "EnCartera" or "Mora").ToList();
+        var vigentes = _almacen.Creditos.Where(c => Almacen.EstadosActivos.Contains(c.Credito.EstadoCredito)).ToList();
         foreach (var guardado in vigentes.Skip(request.Offset).Take(request.Limit))
         {
             guardado.ValorPorReportarAPC = guardado.Credito.SaldoCapital;
@@ -82,7 +74,7 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
     /// Agrega al reporte la pagina de creditos por reportar; los anulados y los que ya estan en el
     /// reporte no se reportan y se cuentan.
     /// </summary>
-    public override Task<AgregarRefereReporteAPCResponse> AgregarRefereReporteAPC(AgregarRefereReporteAPCRequest request, ServerCallContext context) => Con(() =>
+    public override Task<AgregarRefereReporteAPCResponse> AgregarRefereReporteAPC(AgregarRefereReporteAPCRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var reporte = Buscar(request.ReporteApcId);
         var noReportados = 0;
@@ -95,7 +87,7 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
                 continue;
             }
             var anterior = Reportes.Where(r => r != reporte).SelectMany(r => r.Entradas).LastOrDefault(e => e.CreditoId == credito.Id).Informe;
-            var inicio = DateTime.Parse(credito.FechaActivacion).ToUniversalTime();
+            var inicio = Almacen.Leer(credito.FechaActivacion);
             reporte.Entradas.Add((credito.Id, new InformeReporteAPCResponse
             {
                 ReporteApcId = reporte.Id,
@@ -103,7 +95,7 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
                 SaldoReportado = guardado.ValorPorReportarAPC ?? credito.SaldoCapital,
                 PagoReportado = credito.Capital - credito.SaldoCapital,
                 FechaUltimoPago = credito.FechaUltimoPago,
-                DiasMora = credito.EstadoCredito == "Mora" ? Math.Max(0, (int)(DateTime.Parse(reporte.FechaReporte).ToUniversalTime() - DateTime.Parse(credito.FechaSiguienteVencimiento).ToUniversalTime()).TotalDays) : 0,
+                DiasMora = credito.EstadoCredito == "Mora" ? Math.Max(0, (int)(Almacen.Leer(reporte.FechaReporte) - Almacen.Leer(credito.FechaSiguienteVencimiento)).TotalDays) : 0,
                 DiasMoraUltimoReporte = anterior?.DiasMora ?? 0,
                 FechaInicio = credito.FechaActivacion,
                 FechaFinal = Almacen.Fecha(inicio.AddDays(credito.FrecuenciaDias * credito.Plazos)),
@@ -123,7 +115,7 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
     });
 
     /// <summary>Arma el archivo line sequential del reporte: una linea de ancho fijo por entrada.</summary>
-    public override Task<ResultadoAPCResponse> EnviarArchivoReporteAPC(EnviarArchivoReporteAPCRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ResultadoAPCResponse> EnviarArchivoReporteAPC(EnviarArchivoReporteAPCRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var reporte = Reportes.FirstOrDefault(r => r.Id == request.ReporteApcId);
         if (reporte == null || reporte.Entradas.Count == 0)
@@ -146,7 +138,7 @@ public class ServicioReporteAPCStub : ServicioReporteAPC.ServicioReporteAPCBase
     });
 
     /// <summary>Las entradas de los reportes mensuales de un credito.</summary>
-    public override Task<ObtenerCreditoReporteAPCResponse> ObtenerCreditoReporteAPC(ObtenerCreditoReporteAPCRequest request, ServerCallContext context) => Con(() =>
+    public override Task<ObtenerCreditoReporteAPCResponse> ObtenerCreditoReporteAPC(ObtenerCreditoReporteAPCRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         var credito = _almacen.Buscar(request.CreditoIdExterno).Credito;
         var respuesta = new ObtenerCreditoReporteAPCResponse();

@@ -55,9 +55,7 @@ public class CargosFacturacionDocumentoTests
     [Fact]
     public async Task Facturacion_FacturaLosPagosPendientes()
     {
-        var promocion = Servidor.NuevaPromocion($"Factura {Guid.NewGuid()}", 100m);
-        await _servidor.Promociones.CrearPromocion(promocion);
-        var promocionId = (await _servidor.Promociones.ObtenerPromociones(0, int.MaxValue)).Promociones.Single(p => p.Nombre == promocion.Nombre).PromocionId;
+        var promocionId = (await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Factura {Guid.NewGuid()}", 100m))).PromocionId;
         await _servidor.Promociones.ActivarPromocion(promocionId, "u");
         var credito = await CreditoActivo();
         await _servidor.Promociones.AsignarPromocionCreditos(promocionId, new[] { credito.Id }, "u");

@@ -1,7 +1,6 @@
 using Grpc.Core;
 using Valvidor.Creditos.ClienteGrpc.Commands.Promocion;
 using Valvidor.Creditos.ClienteGrpc.DTO;
-using Valvidor.Creditos.ClienteGrpc.DTO.Promocion;
 using Valvidor.Creditos.ClienteGrpc.wrapper;
 
 namespace Valvidor.Creditos.ClienteGrpc.Tests;
@@ -14,19 +13,13 @@ public class PromocionesTests
 {
     private readonly PromocionClienteWrapper _promociones;
     private readonly CreditosClienteWrapper _creditos;
+    private readonly Servidor _servidor;
 
     public PromocionesTests(Servidor servidor)
     {
+        _servidor = servidor;
         _promociones = servidor.Promociones;
         _creditos = servidor.Creditos;
-    }
-
-    /// <summary>Crea la promocion y la encuentra en el listado, que es donde aparece su id.</summary>
-    private async Task<DetallePromocionDTO> Crear(CrearPromocionCommand comando)
-    {
-        Assert.True(await _promociones.CrearPromocion(comando));
-        var todas = await _promociones.ObtenerPromociones(0, int.MaxValue);
-        return todas.Promociones.Single(p => p.Nombre == comando.Nombre);
     }
 
     private async Task<CreditoBasicoDTO> Credito(decimal valor = 1000m)
@@ -39,7 +32,7 @@ public class PromocionesTests
     [Fact]
     public async Task Promocion_SeCreaActualizaSoloLoEnviadoYSeActiva()
     {
-        var creada = await Crear(Servidor.NuevaPromocion($"Navidad {Guid.NewGuid()}", 50m));
+        var creada = await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Navidad {Guid.NewGuid()}", 50m));
         Assert.Equal("Inactiva", creada.EstadoPromocion);
         Assert.Equal("PagoAlDia", creada.CondicionAplicacion);
         Assert.Equal("AbonoCapital", creada.FormaPago);
@@ -67,8 +60,8 @@ public class PromocionesTests
     [Fact]
     public async Task ObtenerPromociones_AplicaOffsetYLimit()
     {
-        await Crear(Servidor.NuevaPromocion($"Pagina {Guid.NewGuid()}", 1m));
-        await Crear(Servidor.NuevaPromocion($"Pagina {Guid.NewGuid()}", 1m));
+        await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Pagina {Guid.NewGuid()}", 1m));
+        await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Pagina {Guid.NewGuid()}", 1m));
         var todas = await _promociones.ObtenerPromociones(0, int.MaxValue);
 
         var pagina = await _promociones.ObtenerPromociones(1, 1);
@@ -80,7 +73,7 @@ public class PromocionesTests
     [Fact]
     public async Task Asignar_DaLaPromocionAlCreditoYReportaElDesconocido()
     {
-        var promocion = await Crear(Servidor.NuevaPromocion($"Porcentaje {Guid.NewGuid()}", 10m, TipoValorPromocionEnum.Porcentaje));
+        var promocion = await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Porcentaje {Guid.NewGuid()}", 10m, TipoValorPromocionEnum.Porcentaje));
         var credito = await Credito(800m);
         var desconocido = Guid.NewGuid();
 
@@ -102,7 +95,7 @@ public class PromocionesTests
     [Fact]
     public async Task PromocionEnCredito_SeAplicaComoPagoOVence()
     {
-        var promocion = await Crear(Servidor.NuevaPromocion($"Abono {Guid.NewGuid()}", 100m));
+        var promocion = await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Abono {Guid.NewGuid()}", 100m));
         await _promociones.ActivarPromocion(promocion.PromocionId, "u");
         var pagado = await Credito(1000m);
         var vencido = await Credito(1000m);
@@ -128,8 +121,8 @@ public class PromocionesTests
     {
         var pasada = Servidor.NuevaPromocion($"Pasada {Guid.NewGuid()}", 1m);
         pasada.FechaVencimiento = DateTime.UtcNow.AddDays(-1);
-        var vieja = await Crear(pasada);
-        var vigente = await Crear(Servidor.NuevaPromocion($"Vigente {Guid.NewGuid()}", 1m));
+        var vieja = await _servidor.CrearPromocion(pasada);
+        var vigente = await _servidor.CrearPromocion(Servidor.NuevaPromocion($"Vigente {Guid.NewGuid()}", 1m));
 
         Assert.True(await _promociones.VencerPromociones());
 

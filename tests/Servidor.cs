@@ -4,6 +4,7 @@ using Valvidor.Credito;
 using Valvidor.Creditos.ClienteGrpc.Commands;
 using Valvidor.Creditos.ClienteGrpc.Commands.Promocion;
 using Valvidor.Creditos.ClienteGrpc.DTO;
+using Valvidor.Creditos.ClienteGrpc.DTO.Promocion;
 using Valvidor.Creditos.ClienteGrpc.Enums;
 using Valvidor.Creditos.ClienteGrpc.Factory;
 using Valvidor.Creditos.ClienteGrpc.Wrapper;
@@ -37,6 +38,14 @@ public sealed class Servidor : IAsyncLifetime
         Cargos = new CargosClienteWrapper(new ServicioCargos.ServicioCargosClient(Canal));
         Facturacion = new FacturacionCreditoClienteWrapper(new ServicioFacturacion.ServicioFacturacionClient(Canal));
         Documentos = new DocumentoClienteWrapper(new ServicioDocumento.ServicioDocumentoClient(Canal));
+    }
+
+    /// <summary>Crea la promocion y la encuentra en el listado, que es donde aparece su id.</summary>
+    public async Task<DetallePromocionDTO> CrearPromocion(CrearPromocionCommand comando)
+    {
+        Assert.True(await Promociones.CrearPromocion(comando));
+        var todas = await Promociones.ObtenerPromociones(0, int.MaxValue);
+        return todas.Promociones.Single(p => p.Nombre == comando.Nombre);
     }
 
     public async Task DisposeAsync()
