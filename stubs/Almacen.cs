@@ -104,11 +104,11 @@ public class Almacen
 
     /// <summary>
     /// Los plazos posibles para un valor: hasta el mayor cuya cuota sin intereses no baje del valor
-    /// minimo; devuelve los cantidad mayores, de menor a mayor.
+    /// minimo (sin minimo, hasta cantidad); devuelve los cantidad mayores, de menor a mayor.
     /// </summary>
     public static List<int> Plazos(double valorMinimo, double valorCredito, int cantidad)
     {
-        var maximo = Math.Max(1, valorMinimo > 0 ? (int)Math.Floor(valorCredito / valorMinimo) : 1);
+        var maximo = Math.Max(1, valorMinimo > 0 ? (int)Math.Floor(valorCredito / valorMinimo) : cantidad);
         return Enumerable.Range(1, maximo).Reverse().Take(cantidad).Reverse().ToList();
     }
 }

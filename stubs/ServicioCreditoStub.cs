@@ -296,7 +296,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     /// El detalle comparte los numeros de campo del credito basico, asi que se lee de sus bytes y se
     /// completan los saldos.
     /// </summary>
-    private static CreditoDetalladoResponse Detalle(CreditoGuardado guardado, string fechaVista)
+    private CreditoDetalladoResponse Detalle(CreditoGuardado guardado, string fechaVista)
     {
         var credito = guardado.Credito;
         var detalle = CreditoDetalladoResponse.Parser.ParseFrom(credito.ToByteString());
@@ -317,10 +317,12 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
         if (guardado.Promocion != null)
         {
+            var promocion = _almacen.Promociones.First(p => p.PromocionId == guardado.Promocion.PromocionId);
             detalle.DetallePromocion = new DetallePromocionCreditoResponse
             {
+                DescuentoImagenUrl = promocion.ImagenPromocionalUrl,
                 PromocionId = guardado.Promocion.PromocionId,
-                TipoValorDescuento = guardado.Promocion.CondicionAplicacion,
+                TipoValorDescuento = promocion.TipoValor,
                 Valor = guardado.Promocion.Valor,
                 FechaVigenciaPromocion = guardado.Promocion.FechaCreacion,
                 FechaVencimientoPromocion = guardado.Promocion.FechaVencimiento,
@@ -332,7 +334,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
     public override Task<CreditoDetalladoResponse> ObtenerDetalleCredito(ObtenerDetalleCreditoRequest request, ServerCallContext context) =>
         _almacen.Con(() => Detalle(_almacen.Buscar(request.CreditoIdExterno), Almacen.Fecha(DateTime.UtcNow)));
 
-    private static ObtenerCreditosConPaginacionResponse Pagina(List<CreditoGuardado> creditos, int offset, int limit, string fechaVista)
+    private ObtenerCreditosConPaginacionResponse Pagina(List<CreditoGuardado> creditos, int offset, int limit, string fechaVista)
     {
         var respuesta = new ObtenerCreditosConPaginacionResponse
         {

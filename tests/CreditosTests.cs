@@ -161,7 +161,9 @@ public class CreditosTests
 
         var comprador = Guid.NewGuid();
         var credito = await CreditoActivo(comprador, Guid.NewGuid(), 1000m);
-        var delCliente = await _creditos.SimularPlanesDeAmortizacion(comprador, 2);
+        var delCliente = await _creditos.SimularPlanesDeAmortizacion(comprador, 3);
+        Assert.Equal(3, delCliente.Cantidad);
+        Assert.Equal(new[] { 1, 2, 3 }, delCliente.Planes.Select(p => p.Count));
         Assert.Equal(2500m, delCliente.Planes[0].Sum(c => c.Capital));
         var cuotas = await _creditos.ObtenerPlanDeAmortizacion(credito.Id, credito.CreditoId);
         Assert.Equal(4, cuotas.Count);

@@ -90,6 +90,8 @@ public class PromocionesTests
         Assert.Equal(80m, enCredito.Valor);
         Assert.Equal(EstadoPromocionEnCreditoEnum.Pendiente, enCredito.EstadoPromocion);
         Assert.Equal(CondicionAplicacionPromocionEnum.PagoAlDia, enCredito.CondicionAplicacion);
+        var detalle = await _creditos.ObtenerDetalleCredito(credito.CreditoId);
+        Assert.Equal(nameof(TipoValorPromocionEnum.Porcentaje), detalle.DetallePromocion!.TipoValorDescuento);
     }
 
     [Fact]
