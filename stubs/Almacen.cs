@@ -72,6 +72,10 @@ public class Almacen
     public CreditoGuardado Buscar(string id) =>
         Creditos.FirstOrDefault(c => c.Credito.Id == id || c.Credito.CreditoId == id) ?? throw NoEncontrado($"El credito {id}");
 
+    /// <summary>La promocion por su id.</summary>
+    public DetallePromocionResponse BuscarPromocion(string promocionId) =>
+        Promociones.FirstOrDefault(p => p.PromocionId == promocionId) ?? throw NoEncontrado($"La promocion {promocionId}");
+
     public double TasaDe(string clasificacion) =>
         Tasas.FirstOrDefault(t => t.ClasificacionPersona == clasificacion)?.Tasa
         ?? throw NoEncontrado($"La clasificacion {clasificacion}");

@@ -317,7 +317,7 @@ public class ServicioCreditoStub : ServicioCredito.ServicioCreditoBase
         };
         if (guardado.Promocion != null)
         {
-            var promocion = _almacen.Promociones.First(p => p.PromocionId == guardado.Promocion.PromocionId);
+            var promocion = _almacen.BuscarPromocion(guardado.Promocion.PromocionId);
             detalle.DetallePromocion = new DetallePromocionCreditoResponse
             {
                 DescuentoImagenUrl = promocion.ImagenPromocionalUrl,

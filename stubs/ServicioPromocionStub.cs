@@ -15,9 +15,6 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
         _almacen = almacen;
     }
 
-    private DetallePromocionResponse Buscar(string promocionId) =>
-        _almacen.Promociones.FirstOrDefault(p => p.PromocionId == promocionId) ?? throw Almacen.NoEncontrado($"La promocion {promocionId}");
-
     public override Task<CrearPromocionResponse> CrearPromocion(CrearPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
         _almacen.Promociones.Add(new DetallePromocionResponse
@@ -43,7 +40,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
 
     public override Task<ActualizarPromocionResponse> ActualizarPromocion(ActualizarPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        var promocion = Buscar(request.PromocionId);
+        var promocion = _almacen.BuscarPromocion(request.PromocionId);
         if (request.HasNombre) promocion.Nombre = request.Nombre;
         if (request.HasFormaPago) promocion.FormaPago = request.FormaPago;
         if (request.HasValorDefecto) promocion.ValorDefecto = request.ValorDefecto;
@@ -60,7 +57,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
 
     public override Task<ActivarPromocionResponse> ActivarPromocion(ActivarPromocionRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        var promocion = Buscar(request.PromocionId);
+        var promocion = _almacen.BuscarPromocion(request.PromocionId);
         var resultado = promocion.EstadoPromocion == "Inactiva";
         if (resultado)
         {
@@ -70,7 +67,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
     });
 
     public override Task<DetallePromocionResponse> ObtenerPromocion(ObtenerPromocionRequest request, ServerCallContext context) =>
-        _almacen.Con(() => Buscar(request.PromocionId).Clone());
+        _almacen.Con(() => _almacen.BuscarPromocion(request.PromocionId).Clone());
 
     public override Task<ObtenerPromocionesResponse> ObtenerPromociones(ObtenerPromocionesRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
@@ -85,7 +82,7 @@ public class ServicioPromocionStub : ServicioPromocion.ServicioPromocionBase
     /// </summary>
     public override Task<AsignarPromocionCreditosResponse> AsignarPromocionCreditos(AsignarPromocionCreditosRequest request, ServerCallContext context) => _almacen.Con(() =>
     {
-        var promocion = Buscar(request.PromocionId);
+        var promocion = _almacen.BuscarPromocion(request.PromocionId);
         var ahora = DateTime.UtcNow;
         var vencimiento = request.FechaVencimiento.Length > 0 ? request.FechaVencimiento
             : promocion.DiasVencimiento > 0 ? Almacen.Fecha(ahora.AddDays(promocion.DiasVencimiento))
