@@ -99,8 +99,14 @@ public class MapeoTests
     {
         var comando = Servidor.NuevoCredito(Guid.NewGuid(), Guid.NewGuid(), 99.5m);
         comando.ResultadoConsultaRiesgo.NivelRiesgo = ResultadoConsultaRiesgoCreditoEnum.PreguntaSeguridad;
+        comando.FechaCreacion = new DateTime(2026, 3, 4, 15, 0, 0, DateTimeKind.Utc);
+        var cultura = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
 
         var request = CreditosRequestMapper.Map<NuevoCreditoRequest>(comando);
+        System.Globalization.CultureInfo.CurrentCulture = cultura;
+
+        Assert.Equal("2026-03-04T15:00:00.0000000Z", request.FechaCreacion);
 
         Assert.Equal("PreguntaSeguridad", request.ResultadoConsultaRiesgo.NivelRiesgo);
         Assert.Equal("SaldoVencido", request.MetodoCalculoPenalidad);

@@ -72,7 +72,7 @@ public static class CreditosRequestMapper
             AcuerdoCreditoId = command.AcuerdoCreditoId,
             CupoDisponibleComprador = (double)command.CupoDisponibleComprador,
             ScoreRiesgoComercioAlMomentoDelCreditoComprador = (double)command.ScoreRiesgoComercioAlMomentoDelCreditoComprador,
-            FechaCreacion = command.FechaCreacion.ToString(),
+            FechaCreacion = command.FechaCreacion.ToString("o"),
             VendedorIdExterno = command.VendedorIdExterno,
             TipoTasa= command.TipoTasa,
             TipoCredito = command.TipoCredito,
