@@ -41,7 +41,7 @@ public static class CreditosRequestMapper
         // significant digits. Enum fields are sent as member names. ResultadoConsultaRiesgo must
         // be non-null or this throws NullReferenceException. Protobuf string fields reject null,
         // so a null text property throws ArgumentNullException here.
-        var response = new NuevoCreditoRequest
+        return new NuevoCreditoRequest
         {
             ComercioId = command.ComercioId.ToString(),
             NombreComercio = command.NombreComercio,
@@ -88,6 +88,5 @@ public static class CreditosRequestMapper
                 NivelRiesgo = command.ResultadoConsultaRiesgo.NivelRiesgo.ToString()
             }
         };
-        return response;
     }
 }

@@ -48,7 +48,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
         /// </summary>
         public static CreditoDetalladoDTO Map<T>(CreditoDetalladoResponse response)
         {
-            var credito = new CreditoDetalladoDTO
+            return new CreditoDetalladoDTO
             {
                 Id = Guid.Parse(response.Id),
                 EstadoMora = response.EstadoMora,
@@ -118,8 +118,6 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
                 MoraPagado = (decimal)response.MoraPagado,
                 SaldoCargos = (decimal)response.SaldoCargos,
             };
-
-            return credito;
         }
 
         public static CreditoBasicoDTO Map<T>(CreditoBasicoResponse response)
@@ -455,7 +453,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
                     FechaAsignacion = DateTime.Parse(response.Agente.FechaAsignacion),
                     ProcesadoPorAgente = response.Agente.ProcesadoPorAgente,
                 },
-                EstadoAnulacion = response.EstadoAnulacion.ToString(),
+                EstadoAnulacion = response.EstadoAnulacion,
                 FechaProceso = DateTime.Parse(response.FechaProceso),
                 FechaReversionSolicitud = DateTime.Parse(
                     response.FechaReversionSolicitud
@@ -466,7 +464,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
                 MotivoReversionSolicitud = response.MotivoReversionSolicitud,
                 MotivoVendedor = response.MotivoVendedor,
                 NombreVendedor = response.NombreVendedor,
-                VendedorId = Guid.Parse(response.VendedorId.ToString()),
+                VendedorId = Guid.Parse(response.VendedorId),
                 PuedeRevertirSolicitudAnulacion = response.PuedeRevertirSolicitudAnulacion,
                 PuedeSolicitarAnulacion = response.PuedeSolicitarAnulacion,
                 RequiereAnulacionPorAgente = response.RequiereAnulacionPorAgente,
@@ -474,7 +472,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
         }
 
         /// <summary>
-        /// Resultado is rendered with ToString and matched by name. Enum.Parse is case-sensitive,
+        /// Resultado is matched by name. Enum.Parse is case-sensitive,
         /// so the wire name must spell a member of ResultadoConsultaRiesgoCreditoEnum exactly, or
         /// ArgumentException is thrown. A numeric string is also accepted, even when no member has
         /// that value.
@@ -485,7 +483,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
             {
                 EjecucionId = dto.EjecucionId,
                 Resultado = Enum.Parse<ResultadoConsultaRiesgoCreditoEnum>(
-                    dto.Resultado.ToString()
+                    dto.Resultado
                 ),
                 Motivo = dto.Motivo,
             };
@@ -501,7 +499,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Mappings
                 SaldoCapital = (decimal)dto.SaldoCapital,
                 SaldoIntereses = (decimal)dto.SaldoIntereses,
                 DiasMora = dto.DiasMora,
-                FechaVista = DateTime.Parse(dto.FechaVista.ToString()),
+                FechaVista = DateTime.Parse(dto.FechaVista),
             };
         }
 

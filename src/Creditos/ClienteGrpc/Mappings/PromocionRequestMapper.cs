@@ -18,7 +18,7 @@ public static class PromocionRequestMapper
     /// </summary>
     public static CrearPromocionRequest Map<T>(CrearPromocionCommand command)
     {
-        var response = new CrearPromocionRequest
+        var request = new CrearPromocionRequest
         {
             CanalContable = command.CanalContable,
             CondicionAplicacion = command.CondicionAplicacion.ToString(),
@@ -40,15 +40,15 @@ public static class PromocionRequestMapper
         // values again and change nothing for empty or null input.
         if (!string.IsNullOrEmpty(command.ImagenPromocionalUrl))
         {
-            response.ImagenPromocionalUrl = command.ImagenPromocionalUrl;
+            request.ImagenPromocionalUrl = command.ImagenPromocionalUrl;
         }
 
         if (!string.IsNullOrEmpty(command.ImagenPromocionalWebUrl))
         {
-            response.ImagenPromocionalWebUrl = command.ImagenPromocionalWebUrl;
+            request.ImagenPromocionalWebUrl = command.ImagenPromocionalWebUrl;
         }
 
-        return response;
+        return request;
     }
 
     /// <summary>
@@ -58,7 +58,7 @@ public static class PromocionRequestMapper
     /// </summary>
     public static ActualizarPromocionRequest Map<T>(ActualizarPromocionCommand command)
     {
-        ActualizarPromocionRequest response = new()
+        ActualizarPromocionRequest request = new()
         {
             PromocionId = command.PromocionId.ToString(),
             UsuarioValvidor = command.UsuarioValvidor,
@@ -66,63 +66,63 @@ public static class PromocionRequestMapper
 
         if (command.FormaPago != null)
         {
-            response.FormaPago = command.FormaPago.Value.ToString();
+            request.FormaPago = command.FormaPago.Value.ToString();
         }
 
         // Null and empty strings are both treated as "not changed", so this path can never clear a
         // name, channel or image URL to empty.
         if (!string.IsNullOrEmpty(command.Nombre))
         {
-            response.Nombre = command.Nombre;
+            request.Nombre = command.Nombre;
         }
 
         // A nullable decimal is copied only when present; 12.5m becomes 12.5 as a double.
         if (command.ValorDefecto != null)
         {
-            response.ValorDefecto = (double)command.ValorDefecto.Value;
+            request.ValorDefecto = (double)command.ValorDefecto.Value;
         }
 
         if (command.ValorMaximo != null)
         {
-            response.ValorMaximo = (double)command.ValorMaximo.Value;
+            request.ValorMaximo = (double)command.ValorMaximo.Value;
         }
 
         if (!string.IsNullOrEmpty(command.CanalContable))
         {
-            response.CanalContable = command.CanalContable;
+            request.CanalContable = command.CanalContable;
         }
 
         // "o" keeps the offset or Kind, for example 2024-01-05T00:00:00.0000000Z for a UTC value.
         if (command.FechaInicio.HasValue)
         {
-            response.FechaInicio = command.FechaInicio.Value.ToString("o");
+            request.FechaInicio = command.FechaInicio.Value.ToString("o");
         }
 
         if (command.FechaFin.HasValue)
         {
-            response.FechaFin = command.FechaFin.Value.ToString("o");
+            request.FechaFin = command.FechaFin.Value.ToString("o");
         }
 
         if (command.DiasVencimiento != null)
         {
-            response.DiasVencimiento = command.DiasVencimiento.Value;
+            request.DiasVencimiento = command.DiasVencimiento.Value;
         }
 
         if (command.FechaVencimiento.HasValue)
         {
-            response.FechaVencimiento = command.FechaVencimiento.Value.ToString("o");
+            request.FechaVencimiento = command.FechaVencimiento.Value.ToString("o");
         }
 
         if (!string.IsNullOrEmpty(command.ImagenPromocionalUrl))
         {
-            response.ImagenPromocionalUrl = command.ImagenPromocionalUrl;
+            request.ImagenPromocionalUrl = command.ImagenPromocionalUrl;
         }
 
         if (!string.IsNullOrEmpty(command.ImagenPromocionalWebUrl))
         {
-            response.ImagenPromocionalWebUrl = command.ImagenPromocionalWebUrl;
+            request.ImagenPromocionalWebUrl = command.ImagenPromocionalWebUrl;
         }
 
-        return response;
+        return request;
     }
 }

@@ -16,13 +16,11 @@ public static class ReporteAPCRequestMapper
     /// </summary>
     public static AgregarRefereReporteAPCRequest Map<T>(AgregarRefereReporteAPCCommand command)
     {
-        AgregarRefereReporteAPCRequest response = new()
+        return new AgregarRefereReporteAPCRequest
         {
             ReporteApcId = command.ReporteAPCId.ToString(),
             Offset = command.Offset,
             Limit = command.Limit
         };
-
-        return response;
     }
 }

@@ -17,7 +17,7 @@ public static class ReporteAPCResponseMapper
     /// </summary>
     public static ICollection<InformacionReporteAPCDTO> Map<T>(ObtenerCreditoReporteAPCResponse response)
     {
-        var lista = response.InformeReporteAPC.Select(x => new InformacionReporteAPCDTO
+        return response.InformeReporteAPC.Select(x => new InformacionReporteAPCDTO
         {
             ReporteAPCId = Guid.Parse(x.ReporteApcId),
             FechaReporte = DateTime.Parse(x.FechaReporte),
@@ -32,8 +32,6 @@ public static class ReporteAPCResponseMapper
             ImportePago = (decimal)x.ImportePago,
             MontoOriginal = (decimal)x.MontoOriginal
         }).ToList();
-
-        return lista;
     }
 
     /// <summary>
