@@ -31,7 +31,7 @@ namespace Valvidor.Creditos.ClienteGrpc.Wrapper
             ObtenerDocumentoCertificadoResponse response = await _servicioDocumento.ObtenerDocumentoCertificadoAsync(request, cancellationToken: cancellationToken);
 
 
-            return DocumentoResponseMapper.Map<ObtenerDocumentoCertificadoResponse>(response);
+            return DocumentoResponseMapper.Map<DocumentoDTO>(response);
         }
 
     }

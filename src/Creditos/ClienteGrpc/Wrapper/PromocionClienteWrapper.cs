@@ -28,9 +28,7 @@ public class PromocionClienteWrapper : IPromocionClienteWrapper
 
     public async Task<bool> ActualizarPromocion(ActualizarPromocionCommand command)
     {
-        // ActualizarPromocion builds an ActualizarCreditoEnCarteraRequest from the command, which
-        // is the request type ActualizarPromocionAsync is given here.
-        var req = PromocionRequestMapper.Map<ActualizarCreditoEnCarteraRequest>(command);
+        var req = PromocionRequestMapper.Map<ActualizarPromocionRequest>(command);
         var response = await _servicioPromocion.ActualizarPromocionAsync(req);
 
         return response.Resultado;

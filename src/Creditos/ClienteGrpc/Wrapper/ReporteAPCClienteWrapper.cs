@@ -41,7 +41,6 @@ namespace Valvidor.Creditos.ClienteGrpc.Wrapper
             var response = await _servicioAPCClient.ObtenerCreditoReporteAPCAsync(request);
             return ReporteAPCResponseMapper.Map<ICollection<InformacionReporteAPCDTO>>(response);
         }
-        //AgregarRefereReporteAPC
         public async Task<AgregarRefereReporteAPCDTO> AgregarRefereReporteAPC(AgregarRefereReporteAPCCommand command, CancellationToken cancellationToken = default)
         {
             var request = ReporteAPCRequestMapper.Map<AgregarRefereReporteAPCRequest>(command);
